@@ -5,6 +5,8 @@ using System.Text.RegularExpressions;
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Numerics;
+using Org.BouncyCastle.Crypto.Engines;
+using Org.BouncyCastle.Crypto.Parameters;
 
 namespace 第三代915发卡器V2.Util
 {
@@ -546,6 +548,37 @@ namespace 第三代915发卡器V2.Util
             byte[] ret = new byte[tmp.Length + 1];
             Array.Copy(tmp, 0, ret, 0, tmp.Length);
             return new BigInteger(ret);
+        }
+
+        /// <summary>
+        /// 3DES加解密: each 8-byte block i of the data is XORed with 3DES-ECB(key, i as 8 bytes
+        /// big-endian), so the same call encrypts and decrypts. Keys whose halves are equal, such
+        /// as all FF, are taken as they are.
+        /// </summary>
+        /// <param name="key">16-byte 3DES key</param>
+        /// <param name="data"></param>
+        /// <returns></returns>
+        public static byte[] TripleDESCrypt(byte[] key, byte[] data)
+        {
+            DesEdeEngine engine = new DesEdeEngine();
+            engine.Init(true, new KeyParameter(key));
+            byte[] ret = new byte[data.Length];
+            byte[] counter = new byte[8];
+            byte[] stream = new byte[8];
+            for (int i = 0; i < data.Length; i++)
+            {
+                if (i % 8 == 0)
+                {
+                    ulong block = (ulong)(i / 8);
+                    for (int j = 0; j < 8; j++)
+                    {
+                        counter[7 - j] = (byte)(block >> (8 * j));
+                    }
+                    engine.ProcessBlock(counter, 0, stream, 0);
+                }
+                ret[i] = (byte)(data[i] ^ stream[i % 8]);
+            }
+            return ret;
         }
 
     }
