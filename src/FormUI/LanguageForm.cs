@@ -10,27 +10,13 @@ namespace 第三代915发卡器V2.FormUI
     /// 语言选择窗口: lists the shipped language packs; OK saves the chosen one as the language
     /// setting and returns DialogResult.OK.
     /// </summary>
-    public class LanguageForm : Form
+    public class LanguageForm : DialogForm
     {
         private ComboBox mComLanguage;
 
-        public LanguageForm(string currentLanguage)
+        public LanguageForm(string currentLanguage) : base(MulitLanguages.LanguageTile, 300)
         {
-            this.Text = MulitLanguages.LanguageTile;
-            this.BackColor = Color.FromArgb(88, 93, 99);
-            this.ForeColor = Color.White;
-            this.Font = new Font("微软雅黑", 9F);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(300, 120);
-
-            Label mLabLanguage = new Label();
-            mLabLanguage.Text = MulitLanguages.LanguageLabel;
-            mLabLanguage.Location = new Point(12, 20);
-            mLabLanguage.Size = new Size(120, 23);
-            mLabLanguage.TextAlign = ContentAlignment.MiddleRight;
+            AddLabel("mLabLanguage", MulitLanguages.LanguageLabel, 120, ContentAlignment.MiddleRight);
 
             mComLanguage = new ComboBox();
             mComLanguage.Name = "mComLanguage";
@@ -42,23 +28,12 @@ namespace 第三代915发卡器V2.FormUI
                 mComLanguage.Items.Add(Path.GetFileNameWithoutExtension(file));
             }
             mComLanguage.SelectedItem = currentLanguage ?? MulitLanguages.DEFAULT_LANGUAGE;
+            this.Controls.Add(mComLanguage);
 
-            Button mBtnOk = new Button();
-            mBtnOk.Name = "mBtnOk";
-            mBtnOk.Text = MulitLanguages.btn_ok;
-            mBtnOk.ForeColor = Color.Black;
-            mBtnOk.Location = new Point(60, 75);
+            Button mBtnOk = AddButton("mBtnOk", MulitLanguages.btn_ok, 60, DialogResult.None);
             mBtnOk.Click += mBtnOk_Click;
-
-            Button mBtnCancel = new Button();
-            mBtnCancel.Text = MulitLanguages.btn_cancel;
-            mBtnCancel.ForeColor = Color.Black;
-            mBtnCancel.Location = new Point(165, 75);
-            mBtnCancel.DialogResult = DialogResult.Cancel;
-
-            this.Controls.AddRange(new Control[] { mLabLanguage, mComLanguage, mBtnOk, mBtnCancel });
             this.AcceptButton = mBtnOk;
-            this.CancelButton = mBtnCancel;
+            this.CancelButton = AddButton("mBtnCancel", MulitLanguages.btn_cancel, 165, DialogResult.Cancel);
         }
 
         private void mBtnOk_Click(object sender, EventArgs e)

@@ -7,27 +7,13 @@ namespace 第三代915发卡器V2.FormUI
     /// <summary>
     /// 设置访问密码窗口: edits the access password that the user-card page uses.
     /// </summary>
-    public class SetAccessKeyForm : Form
+    public class SetAccessKeyForm : DialogForm
     {
         private TextBox mTextAccessKey;
 
-        public SetAccessKeyForm(string accessKey)
+        public SetAccessKeyForm(string accessKey) : base(MulitLanguages.SetAccessKeyForm_title, 300)
         {
-            this.Text = MulitLanguages.SetAccessKeyForm_title;
-            this.BackColor = Color.FromArgb(88, 93, 99);
-            this.ForeColor = Color.White;
-            this.Font = new Font("微软雅黑", 9F);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(300, 120);
-
-            Label mLabAccessKey = new Label();
-            mLabAccessKey.Text = MulitLanguages.lab_UserCard_key;
-            mLabAccessKey.Location = new Point(12, 20);
-            mLabAccessKey.Size = new Size(120, 23);
-            mLabAccessKey.TextAlign = ContentAlignment.MiddleRight;
+            AddLabel("mLabAccessKey", MulitLanguages.lab_UserCard_key, 120, ContentAlignment.MiddleRight);
 
             mTextAccessKey = new TextBox();
             mTextAccessKey.Name = "mTextAccessKey";
@@ -36,23 +22,10 @@ namespace 第三代915发卡器V2.FormUI
             mTextAccessKey.Location = new Point(140, 20);
             mTextAccessKey.Size = new Size(140, 23);
             mTextAccessKey.TextAlign = HorizontalAlignment.Center;
+            this.Controls.Add(mTextAccessKey);
 
-            Button mBtnOk = new Button();
-            mBtnOk.Name = "mBtnOk";
-            mBtnOk.Text = MulitLanguages.btn_ok;
-            mBtnOk.ForeColor = Color.Black;
-            mBtnOk.Location = new Point(60, 75);
-            mBtnOk.DialogResult = DialogResult.OK;
-
-            Button mBtnCancel = new Button();
-            mBtnCancel.Text = MulitLanguages.btn_cancel;
-            mBtnCancel.ForeColor = Color.Black;
-            mBtnCancel.Location = new Point(165, 75);
-            mBtnCancel.DialogResult = DialogResult.Cancel;
-
-            this.Controls.AddRange(new Control[] { mLabAccessKey, mTextAccessKey, mBtnOk, mBtnCancel });
-            this.AcceptButton = mBtnOk;
-            this.CancelButton = mBtnCancel;
+            this.AcceptButton = AddButton("mBtnOk", MulitLanguages.btn_ok, 60, DialogResult.OK);
+            this.CancelButton = AddButton("mBtnCancel", MulitLanguages.btn_cancel, 165, DialogResult.Cancel);
         }
 
         /// <summary>
