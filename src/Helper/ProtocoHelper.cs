@@ -113,7 +113,8 @@ namespace 第三代915发卡器V2.Helper
             data[10] = (byte)bean.outputFormat;
             data[11] = (byte)bean.startByte;
             data[12] = (byte)bean.outputLength;
-            return Command(addr, CMD_SAVE_CONFIG, data, out data);
+            byte[] answerData;
+            return Command(addr, CMD_SAVE_CONFIG, data, out answerData);
         }
 
         /// <summary>
@@ -147,7 +148,8 @@ namespace 第三代915发卡器V2.Helper
             byte[] frameData = new byte[header.Length + data.Length];
             header.CopyTo(frameData, 0);
             data.CopyTo(frameData, header.Length);
-            return Command(addr, CMD_WRITE_MEMORY, frameData, out data);
+            byte[] answerData;
+            return Command(addr, CMD_WRITE_MEMORY, frameData, out answerData);
         }
 
         /// <summary>
