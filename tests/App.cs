@@ -32,7 +32,10 @@ namespace 第三代915发卡器V2.Tests
                     ui.Start();
                     WaitFor(() => Application.OpenForms.OfType<Form1>().Any(f => f.IsHandleCreated && f.Visible));
                     sForm = Application.OpenForms.OfType<Form1>().First();
-                    WaitFor(() => Ui(() => sForm.Text) == Properties.Resources.mStrSoftwareName);
+                    // Under Mono an Invoke can be served while Form1_Load is still running, so this
+                    // waits for the last thing Load does: attaching the status timer's handler.
+                    FieldInfo elapsed = typeof(System.Timers.Timer).GetField("onIntervalElapsed", Private);
+                    WaitFor(() => Ui(() => elapsed.GetValue(Get<System.Timers.Timer>("mtimer_u")) != null));
                 }
                 return sForm;
             }
