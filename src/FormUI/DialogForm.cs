@@ -41,6 +41,8 @@ namespace 第三代915发卡器V2.FormUI
             button.Text = text;
             button.ForeColor = Color.Black;
             button.Location = new Point(x, 75);
+            // Under Mono the Chinese captions are not drawn at the default 23-pixel height.
+            button.Size = new Size(75, 30);
             button.DialogResult = dialogResult;
             this.Controls.Add(button);
             return button;
