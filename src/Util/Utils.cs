@@ -333,9 +333,9 @@ namespace 第三代915发卡器V2.Util
 
         public static int ConvertDoubleToInt(double val)
         {
-            // Truncates toward zero after a binary multiplication, so 0.29 gives 28, not 29, and
-            // 12.345 gives 1234.
-            return (int)(val * 100);
+            // Multiplies in decimal, so an amount such as 0.29 gives 29; digits past the second
+            // decimal are still cut off, so 12.345 gives 1234.
+            return (int)((decimal)val * 100);
         }
 
         /// <summary>
@@ -433,14 +433,14 @@ namespace 第三代915发卡器V2.Util
             return new byte[]
             {
                 (byte)(val & 0Xff),
-                (byte)((val >> 1) & 0Xff),
-                (byte)((val >> 2) & 0Xff),
-                (byte)((val >> 3) & 0Xff),
+                (byte)((val >> 8) & 0Xff),
+                (byte)((val >> 16) & 0Xff),
+                (byte)((val >> 24) & 0Xff),
 
-                (byte)((val >>4) & 0Xff),
-                (byte)((val >>5) & 0Xff),  
-                (byte)((val >>6) & 0Xff),
-                (byte)((val >>7) & 0Xff)
+                (byte)((val >>32) & 0Xff),
+                (byte)((val >>40) & 0Xff),  
+                (byte)((val >>48) & 0Xff),
+                (byte)((val >>56) & 0Xff)
             };
         }
 
@@ -500,8 +500,11 @@ namespace 第三代915发卡器V2.Util
         /// <returns></returns>
         public static BigInteger ByteBarrayToBigInteger_s(byte[] val)
         {
-            byte[] tmp = new byte[val.Length];
-            for (int i = 0; i < val.Length; i++)
+            // On a little-endian host the array is least significant byte first: its high-order
+            // zeros are at its end, where BigInteger ignores them, so it is taken whole. Only a
+            // big-endian array has its leading zeros dropped.
+            byte[] tmp = BitConverter.IsLittleEndian ? val : new byte[val.Length];
+            for (int i = 0; !BitConverter.IsLittleEndian && i < val.Length; i++)
             {
                 if (val[i] != 0x00)
                 {
