@@ -566,17 +566,13 @@ namespace 第三代915发卡器V2.Util
             DesEdeEngine engine = new DesEdeEngine();
             engine.Init(true, new KeyParameter(key));
             byte[] ret = new byte[data.Length];
-            byte[] counter = new byte[8];
             byte[] stream = new byte[8];
             for (int i = 0; i < data.Length; i++)
             {
                 if (i % 8 == 0)
                 {
-                    ulong block = (ulong)(i / 8);
-                    for (int j = 0; j < 8; j++)
-                    {
-                        counter[7 - j] = (byte)(block >> (8 * j));
-                    }
+                    byte[] counter = Uitn64ToByteBrray_S((ulong)(i / 8));
+                    Array.Reverse(counter);
                     engine.ProcessBlock(counter, 0, stream, 0);
                 }
                 ret[i] = (byte)(data[i] ^ stream[i % 8]);
