@@ -38,13 +38,13 @@ namespace 第三代915发卡器V2
                 mIsReadding = !isConnect;
             }
             UHFConfigerBean bean = new UHFConfigerBean();
-            int code = isConnect ? ProtocoHelper.GetFirmwareVersion(mAddr, bean) : ProtocoHelper.DEVICE_ERROR_OK;
-            if (code == ProtocoHelper.DEVICE_ERROR_OK)
+            int code = isConnect ? ProtocolHelper.GetFirmwareVersion(mAddr, bean) : ProtocolHelper.DEVICE_ERROR_OK;
+            if (code == ProtocolHelper.DEVICE_ERROR_OK)
             {
-                code = ProtocoHelper.ReadConfiger(mAddr, bean);
+                code = ProtocolHelper.ReadConfiger(mAddr, bean);
             }
             string message;
-            if (code == ProtocoHelper.DEVICE_ERROR_OK)
+            if (code == ProtocolHelper.DEVICE_ERROR_OK)
             {
                 mReadUHFConfigerBean = bean;
                 ShowConfiger(bean);
@@ -53,16 +53,16 @@ namespace 第三代915发卡器V2
                     mIsConnected = true;
                     EnableWindow(false);
                 }
-                message = isConnect ? MulitLanguages.MESSAGE_CONNECT_SUCCESS : MulitLanguages.MESSAGE_READ_CONFIGURATION_OK;
+                message = isConnect ? MultiLanguages.MESSAGE_CONNECT_SUCCESS : MultiLanguages.MESSAGE_READ_CONFIGURATION_OK;
             }
             else if (isConnect)
             {
-                ProtocoHelper.DeviceClose();
-                message = MulitLanguages.MESSAGE_CONNECT_FAIL;
+                ProtocolHelper.DeviceClose();
+                message = MultiLanguages.MESSAGE_CONNECT_FAIL;
             }
             else
             {
-                message = MulitLanguages.MESSAGE_CONFIGURATION_ERROR;
+                message = MultiLanguages.MESSAGE_CONFIGURATION_ERROR;
             }
             lock (mLockObject)
             {
@@ -88,23 +88,23 @@ namespace 第三代915发卡器V2
             string message;
             if (isSave)
             {
-                code = ProtocoHelper.SaveConfiger(mAddr, mSaveConfigerBean);
-                message = code == ProtocoHelper.DEVICE_ERROR_OK ? MulitLanguages.MESSAGE_SUCCESS : MulitLanguages.MESSAGE_SAVE_FAILED;
+                code = ProtocolHelper.SaveConfiger(mAddr, mSaveConfigerBean);
+                message = code == ProtocolHelper.DEVICE_ERROR_OK ? MultiLanguages.MESSAGE_SUCCESS : MultiLanguages.MESSAGE_SAVE_FAILED;
             }
             else
             {
                 UHFConfigerBean bean = new UHFConfigerBean();
-                code = ProtocoHelper.FactoryDefault(mAddr);
-                if (code == ProtocoHelper.DEVICE_ERROR_OK)
+                code = ProtocolHelper.FactoryDefault(mAddr);
+                if (code == ProtocolHelper.DEVICE_ERROR_OK)
                 {
-                    code = ProtocoHelper.ReadConfiger(mAddr, bean);
+                    code = ProtocolHelper.ReadConfiger(mAddr, bean);
                 }
-                if (code == ProtocoHelper.DEVICE_ERROR_OK)
+                if (code == ProtocolHelper.DEVICE_ERROR_OK)
                 {
                     mReadUHFConfigerBean = bean;
                     ShowConfiger(bean);
                 }
-                message = code == ProtocoHelper.DEVICE_ERROR_OK ? MulitLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS : MulitLanguages.MESSAGE_FACTORY_DEFAULT_FAILED;
+                message = code == ProtocolHelper.DEVICE_ERROR_OK ? MultiLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS : MultiLanguages.MESSAGE_FACTORY_DEFAULT_FAILED;
             }
             lock (mLockObject)
             {
@@ -159,7 +159,7 @@ namespace 第三代915发卡器V2
             // The M610 module knows only the frequencies of mLdrFreqToM610Freq; every other module
             // takes each channel of the country table.
             List<string> freqs;
-            if (readerMode == ProtocoHelper.RF_MODULE_M610)
+            if (readerMode == ProtocolHelper.RF_MODULE_M610)
             {
                 freqs = mLdrFreqToM610Freq.Keys.ToList();
             }
@@ -195,7 +195,7 @@ namespace 第三代915发卡器V2
         /// </summary>
         private string FreqToItem(int freq)
         {
-            if (readerMode == ProtocoHelper.RF_MODULE_M610)
+            if (readerMode == ProtocolHelper.RF_MODULE_M610)
             {
                 return mLdrFreqToM610Freq.FirstOrDefault(f => f.Value == freq).Key;
             }
@@ -207,7 +207,7 @@ namespace 第三代915发卡器V2
         /// </summary>
         private int ItemToFreq(string item)
         {
-            return readerMode == ProtocoHelper.RF_MODULE_M610 ? mLdrFreqToM610Freq[item] : int.Parse(item);
+            return readerMode == ProtocolHelper.RF_MODULE_M610 ? mLdrFreqToM610Freq[item] : int.Parse(item);
         }
 
         /// <summary>
@@ -298,13 +298,13 @@ namespace 第三代915发卡器V2
             if (mComPower.SelectedIndex < 0 || mComStartFreq.SelectedIndex < 0 || mComEndFreq.SelectedIndex < 0
                 || mComStartBytes.SelectedIndex < 0 || mComOutputHexLength.SelectedIndex < 0)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
                 return;
             }
             // Both lists hold KHz, so they compare the same way for every module.
             if (int.Parse(mComStartFreq.Text) > int.Parse(mComEndFreq.Text))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_FREQ_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_FREQ_ERROR);
                 return;
             }
             mSaveConfigerBean = new UHFConfigerBean();
@@ -337,10 +337,10 @@ namespace 第三代915发卡器V2
         /// </summary>
         private void mBtnDisConnect_Click(object sender, EventArgs e)
         {
-            ProtocoHelper.DeviceClose();
+            ProtocolHelper.DeviceClose();
             mIsConnected = false;
             EnableWindow(true);
-            WriteLogcat(ProtocoHelper.DEVICE_ERROR_OK, MulitLanguages.MESSAGE_DISCONNECT);
+            WriteLogcat(ProtocolHelper.DEVICE_ERROR_OK, MultiLanguages.MESSAGE_DISCONNECT);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace 第三代915发卡器V2
         {
             if (!mIsConnected)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, MulitLanguages.MESSAGE_DEVICE_NO_CONNECTED);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, MultiLanguages.MESSAGE_DEVICE_NO_CONNECTED);
             }
             return mIsConnected;
         }
@@ -387,7 +387,7 @@ namespace 第三代915发卡器V2
         {
             if (passwordBox.Text.Length != 8 || !Utils.IsHexadecimal(passwordBox.Text))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
                 return null;
             }
             return Utils.HexStringToByteArray(passwordBox.Text);
@@ -401,7 +401,7 @@ namespace 第三代915发卡器V2
         {
             if (txt_cardKey.Text.Length != 32 || !Utils.IsHexadecimal(txt_cardKey.Text))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
                 return false;
             }
             m3DESKey = Utils.HexStringToByteArray(txt_cardKey.Text);
@@ -416,12 +416,12 @@ namespace 第三代915发卡器V2
         {
             if (dataBox.Text.Length == 0 || !Utils.IsHexadecimal(dataBox.Text))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
                 return null;
             }
             if (dataBox.Text.Length != length * 2)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_LENGTH_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_LENGTH_ERROR);
                 return null;
             }
             return Utils.HexStringToByteArray(dataBox.Text);
@@ -438,9 +438,9 @@ namespace 第三代915发卡器V2
                 return null;
             }
             byte[] data;
-            int code = ProtocoHelper.ReadMemory(mAddr, bank, password, start, length, out data);
-            WriteLogcat(code, code == ProtocoHelper.DEVICE_ERROR_OK ? MulitLanguages.MESSAGE_READ_SUCCESS : MulitLanguages.MESSAGE_READ_FAILED);
-            return code == ProtocoHelper.DEVICE_ERROR_OK ? data : null;
+            int code = ProtocolHelper.ReadMemory(mAddr, bank, password, start, length, out data);
+            WriteLogcat(code, code == ProtocolHelper.DEVICE_ERROR_OK ? MultiLanguages.MESSAGE_READ_SUCCESS : MultiLanguages.MESSAGE_READ_FAILED);
+            return code == ProtocolHelper.DEVICE_ERROR_OK ? data : null;
         }
 
         /// <summary>
@@ -453,8 +453,8 @@ namespace 第三代915发卡器V2
             {
                 return;
             }
-            int code = ProtocoHelper.WriteMemory(mAddr, bank, password, start, data);
-            WriteLogcat(code, code == ProtocoHelper.DEVICE_ERROR_OK ? MulitLanguages.MESSAGE_WRITE_SUCCESS : MulitLanguages.MESSAGE_WRITE_FAILED);
+            int code = ProtocolHelper.WriteMemory(mAddr, bank, password, start, data);
+            WriteLogcat(code, code == ProtocolHelper.DEVICE_ERROR_OK ? MultiLanguages.MESSAGE_WRITE_SUCCESS : MultiLanguages.MESSAGE_WRITE_FAILED);
         }
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace 第三代915发卡器V2
         /// </summary>
         private void mBtnReadEpc_Click(object sender, EventArgs e)
         {
-            byte[] data = ReadTag(ProtocoHelper.MEMORY_EPC, mTextPassword, int.Parse(mComRWEpcStartBytes.Text), int.Parse(mComRWEpcLength.Text));
+            byte[] data = ReadTag(ProtocolHelper.MEMORY_EPC, mTextPassword, int.Parse(mComRWEpcStartBytes.Text), int.Parse(mComRWEpcLength.Text));
             if (data != null)
             {
                 mTextReadEPC.Text = Utils.ByteArrayToHexString(data);
@@ -513,7 +513,7 @@ namespace 第三代915发卡器V2
             byte[] data = GetHexData(mTextWriteEPC, int.Parse(mComRWEpcLength.Text));
             if (data != null)
             {
-                WriteTag(ProtocoHelper.MEMORY_EPC, mTextPassword, int.Parse(mComRWEpcStartBytes.Text), data);
+                WriteTag(ProtocolHelper.MEMORY_EPC, mTextPassword, int.Parse(mComRWEpcStartBytes.Text), data);
             }
         }
 
@@ -526,7 +526,7 @@ namespace 第三代915发卡器V2
             {
                 return;
             }
-            byte[] data = ReadTag(ProtocoHelper.MEMORY_USER, mTextPassword, int.Parse(mComRWUserStartBytes.Text), int.Parse(mComRWUserLength.Text));
+            byte[] data = ReadTag(ProtocolHelper.MEMORY_USER, mTextPassword, int.Parse(mComRWUserStartBytes.Text), int.Parse(mComRWUserLength.Text));
             if (data != null)
             {
                 mTextReadInfor.Text = Utils.ByteArrayToHexString(check_EN.Checked ? Utils.TripleDESCrypt(m3DESKey, data) : data);
@@ -543,7 +543,7 @@ namespace 第三代915发卡器V2
             {
                 return;
             }
-            WriteTag(ProtocoHelper.MEMORY_USER, mTextPassword, int.Parse(mComRWUserStartBytes.Text), check_EN.Checked ? Utils.TripleDESCrypt(m3DESKey, data) : data);
+            WriteTag(ProtocolHelper.MEMORY_USER, mTextPassword, int.Parse(mComRWUserStartBytes.Text), check_EN.Checked ? Utils.TripleDESCrypt(m3DESKey, data) : data);
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace 第三代915发卡器V2
         /// </summary>
         private void mBtnReadTID_Click(object sender, EventArgs e)
         {
-            byte[] data = ReadTag(ProtocoHelper.MEMORY_TID, mTextPassword, 0, 12);
+            byte[] data = ReadTag(ProtocolHelper.MEMORY_TID, mTextPassword, 0, 12);
             if (data != null)
             {
                 mTextTIDData.Text = Utils.ByteArrayToHexString(data);
@@ -583,13 +583,13 @@ namespace 第三代915发卡器V2
         {
             if (!IsDecimal(numberBox.Text))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.Decimal_message);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.Decimal_message);
                 return;
             }
             byte[] number = Utils.BigIntegerToByteBarray_MSB(BigInteger.Parse(numberBox.Text));
             if (number.Length > 12 - startBox.SelectedIndex)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.NumberTooBig_message);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.NumberTooBig_message);
                 return;
             }
             if (!GetCardKey())
@@ -621,7 +621,7 @@ namespace 第三代915发卡器V2
             if (data.Take(start).Any(b => b != 0))
             {
                 numberBox.Text = "";
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.IllegalCard_message);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.IllegalCard_message);
                 return;
             }
             numberBox.Text = Utils.ByteBarrayToBigInteger_MSB(Utils.GetSubByteArray(data, start, 12 - start)).ToString();
@@ -635,19 +635,19 @@ namespace 第三代915发卡器V2
             bool isDecimal = IsDecimal(numberBox.Text);
             if (!isDecimal && numberBox.Text.Length > 0)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.Decimal_message);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.Decimal_message);
             }
             tipLabel.Visible = isDecimal && BigInteger.Parse(numberBox.Text) > uint.MaxValue;
         }
 
         private void btn_UserCard_EPC_create_Click(object sender, EventArgs e)
         {
-            CreateUserCard(ProtocoHelper.MEMORY_EPC, txt_UserCard_EPC_Write, cb_epc_start);
+            CreateUserCard(ProtocolHelper.MEMORY_EPC, txt_UserCard_EPC_Write, cb_epc_start);
         }
 
         private void btn_UserCard__EPC_read_Click(object sender, EventArgs e)
         {
-            ReadUserCard(ProtocoHelper.MEMORY_EPC, txt_UserCard_EPC_Read, cb_epc_start);
+            ReadUserCard(ProtocolHelper.MEMORY_EPC, txt_UserCard_EPC_Read, cb_epc_start);
         }
 
         private void txt_UserCard_EPC_Write_TextChanged(object sender, EventArgs e)
@@ -657,12 +657,12 @@ namespace 第三代915发卡器V2
 
         private void btn_UserCard_USER_create_Click(object sender, EventArgs e)
         {
-            CreateUserCard(ProtocoHelper.MEMORY_USER, txt_UserCard_USER_Write, cb_user_start);
+            CreateUserCard(ProtocolHelper.MEMORY_USER, txt_UserCard_USER_Write, cb_user_start);
         }
 
         private void btn_UserCard_USER_read_Click(object sender, EventArgs e)
         {
-            ReadUserCard(ProtocoHelper.MEMORY_USER, txt_UserCard_USER_Read, cb_user_start);
+            ReadUserCard(ProtocolHelper.MEMORY_USER, txt_UserCard_USER_Read, cb_user_start);
         }
 
         private void txt_UserCard_USER_Write_TextChanged(object sender, EventArgs e)
@@ -687,7 +687,7 @@ namespace 第三代915发卡器V2
             }
             if (setAccessKeyForm.AccessKey.Length != 8 || !Utils.IsHexadecimal(setAccessKeyForm.AccessKey))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
                 return;
             }
             txt_UserCard_key.Text = setAccessKeyForm.AccessKey;
@@ -705,7 +705,7 @@ namespace 第三代915发卡器V2
             OpenFileDialog openFileDialog = new OpenFileDialog();
             if (openFileDialog.ShowDialog(this) != DialogResult.OK || openFileDialog.FileName.Length == 0)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_PLEASE_OPEN_FILE);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_PLEASE_OPEN_FILE);
                 return;
             }
             UpgradeFirmware(openFileDialog.FileName);
@@ -729,11 +729,11 @@ namespace 第三代915发卡器V2
             }
             if (firmware.Length <= 4)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_OPEN_FILE_FAILED);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_OPEN_FILE_FAILED);
                 return;
             }
-            int code = ProtocoHelper.UpgradeFirmware(mAddr, firmware);
-            WriteLogcat(code, code == ProtocoHelper.DEVICE_ERROR_OK ? MulitLanguages.MESSAGE_UPGRADE_COMPLETE : MulitLanguages.MESSAGE_UPGRADE_FAILED);
+            int code = ProtocolHelper.UpgradeFirmware(mAddr, firmware);
+            WriteLogcat(code, code == ProtocolHelper.DEVICE_ERROR_OK ? MultiLanguages.MESSAGE_UPGRADE_COMPLETE : MultiLanguages.MESSAGE_UPGRADE_FAILED);
         }
 
         /// <summary>
@@ -744,14 +744,14 @@ namespace 第三代915发卡器V2
             string text = txt_tsetMode_send.Text.Replace(" ", "");
             if (text.Length == 0 || text.Length % 2 != 0 || !Utils.IsHexadecimal(text))
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_PARAMETER, MulitLanguages.MESSAGE_DATA_ERROR);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
                 return;
             }
             byte[] answer;
-            int code = ProtocoHelper.SendFrame(Utils.HexStringToByteArray(text), out answer);
-            if (code != ProtocoHelper.DEVICE_ERROR_OK)
+            int code = ProtocolHelper.SendFrame(Utils.HexStringToByteArray(text), out answer);
+            if (code != ProtocolHelper.DEVICE_ERROR_OK)
             {
-                WriteLogcat(code, MulitLanguages.MESSAGE_READ_FAILED);
+                WriteLogcat(code, MultiLanguages.MESSAGE_READ_FAILED);
                 return;
             }
             txt_testMode_receive.AppendText(Utils.ByteArrayToHexString(answer) + Environment.NewLine);

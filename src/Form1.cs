@@ -265,94 +265,94 @@ namespace 第三代915发卡器V2
         /// 根据配置文件初始化界面显示
         /// </summary>
         private void InitUI()
-        { mCurrentLanguageSetting = MulitLanguages.GetCurrentLanguageSetting();
+        { mCurrentLanguageSetting = MultiLanguages.GetCurrentLanguageSetting();
             // With no saved language setting, the labels and captions keep their designer text.
             if (mCurrentLanguageSetting != null)
             {
-                this.Text = MulitLanguages.DEMO_NAME;
-                mBtnConnect.Text = MulitLanguages.BUTTON_CONNECT;
-                mBtnDisConnect.Text = MulitLanguages.BUTTON_DISCONNECT;
-                mBtnReadConfiger.Text = MulitLanguages.BUTTON_READ_CONFIGURAION;
-                mBtnSave.Text = MulitLanguages.BUTTON_SAVE_CHANGES;
-                mBtnFactoryDefault.Text = MulitLanguages.BUTTON_FACTORY_DEFAULT;
-                mBtnReadEpc.Text = MulitLanguages.BUTTON_READ_EPC;
-                mBtnWriteEpc.Text = MulitLanguages.BUTTON_WRITE_EPC;
-                mBtnWriteUser.Text = MulitLanguages.BUTTON_WRITE_USER;
-                mBtnReadUser.Text = MulitLanguages.BUTTON_READ_USER;
-                mBtnReadTID.Text = MulitLanguages.BUTTON_READ_TID;
-                mBtnRefreshEpc.Text = MulitLanguages.BUTTON_REFRESH_EPC;
-                mBtnRefreshUser.Text = MulitLanguages.BUTTON_REFRESH_USER;
+                this.Text = MultiLanguages.DEMO_NAME;
+                mBtnConnect.Text = MultiLanguages.BUTTON_CONNECT;
+                mBtnDisConnect.Text = MultiLanguages.BUTTON_DISCONNECT;
+                mBtnReadConfiger.Text = MultiLanguages.BUTTON_READ_CONFIGURAION;
+                mBtnSave.Text = MultiLanguages.BUTTON_SAVE_CHANGES;
+                mBtnFactoryDefault.Text = MultiLanguages.BUTTON_FACTORY_DEFAULT;
+                mBtnReadEpc.Text = MultiLanguages.BUTTON_READ_EPC;
+                mBtnWriteEpc.Text = MultiLanguages.BUTTON_WRITE_EPC;
+                mBtnWriteUser.Text = MultiLanguages.BUTTON_WRITE_USER;
+                mBtnReadUser.Text = MultiLanguages.BUTTON_READ_USER;
+                mBtnReadTID.Text = MultiLanguages.BUTTON_READ_TID;
+                mBtnRefreshEpc.Text = MultiLanguages.BUTTON_REFRESH_EPC;
+                mBtnRefreshUser.Text = MultiLanguages.BUTTON_REFRESH_USER;
 
-                mLabPower.Text = MulitLanguages.LABEL_POWER;
-                mLabFreq.Text = MulitLanguages.LABEL_FREQ;
-                mLabTo.Text = MulitLanguages.LABEL_TO;
-                mLabStartBytes.Text = MulitLanguages.LABEL_STARTBYTE;
-                mLabStartByteRWEPC.Text = MulitLanguages.LABEL_STARTBYTE;
-                mLabStartByteRWUser.Text = MulitLanguages.LABEL_STARTBYTE;
+                mLabPower.Text = MultiLanguages.LABEL_POWER;
+                mLabFreq.Text = MultiLanguages.LABEL_FREQ;
+                mLabTo.Text = MultiLanguages.LABEL_TO;
+                mLabStartBytes.Text = MultiLanguages.LABEL_STARTBYTE;
+                mLabStartByteRWEPC.Text = MultiLanguages.LABEL_STARTBYTE;
+                mLabStartByteRWUser.Text = MultiLanguages.LABEL_STARTBYTE;
 
-                mLabOutputLength.Text = MulitLanguages.LABEL_OUTPUTLEN;
+                mLabOutputLength.Text = MultiLanguages.LABEL_OUTPUTLEN;
                
-                mLabLengthRWEpc.Text = MulitLanguages.LABEL_LENGTH;
-                mLabLengthRWUser.Text = MulitLanguages.LABEL_LENGTH;
+                mLabLengthRWEpc.Text = MultiLanguages.LABEL_LENGTH;
+                mLabLengthRWUser.Text = MultiLanguages.LABEL_LENGTH;
 
-                mLabOutputFormat.Text = MulitLanguages.LABEL_OUTPUTFORMAT;
+                mLabOutputFormat.Text = MultiLanguages.LABEL_OUTPUTFORMAT;
                 // The password label reuses the user card key text. The user key group below
                 // reuses the card key EPC text.
-                mLabPassword.Text = MulitLanguages.lab_UserCard_key;
-                mLab8Bytes.Text = MulitLanguages.LABEL_4BYTES;
+                mLabPassword.Text = MultiLanguages.lab_UserCard_key;
+                mLab8Bytes.Text = MultiLanguages.LABEL_4BYTES;
 
 
-                mLabReadEpcData.Text = MulitLanguages.LABEL_READEPCDATA;
-                mLabWriteEpcData.Text = MulitLanguages.LABEL_WRITEEPCDATA;
-                mLabHexEPC.Text = MulitLanguages.LABEL_HEXEPC;
-                mLabHexUser.Text = MulitLanguages.LABEL_HEXUSER;
-                mLabReadInfor.Text = MulitLanguages.LABEL_READUSERDATA;
-                mLabWriteInfor.Text = MulitLanguages.LABEL_WRITEUSERDATA;
+                mLabReadEpcData.Text = MultiLanguages.LABEL_READEPCDATA;
+                mLabWriteEpcData.Text = MultiLanguages.LABEL_WRITEEPCDATA;
+                mLabHexEPC.Text = MultiLanguages.LABEL_HEXEPC;
+                mLabHexUser.Text = MultiLanguages.LABEL_HEXUSER;
+                mLabReadInfor.Text = MultiLanguages.LABEL_READUSERDATA;
+                mLabWriteInfor.Text = MultiLanguages.LABEL_WRITEUSERDATA;
 
-                mLabReadTID.Text = MulitLanguages.LABEL_TIDDATA;
+                mLabReadTID.Text = MultiLanguages.LABEL_TIDDATA;
 
-                mLabDemoverion.Text = MulitLanguages.LABEL_DEMOVERSION;
-                mLabFirmwareVersion.Text = MulitLanguages.LABEL_FIRMWRAEVERSION;
+                mLabDemoverion.Text = MultiLanguages.LABEL_DEMOVERSION;
+                mLabFirmwareVersion.Text = MultiLanguages.LABEL_FIRMWRAEVERSION;
 
-                mGroupReaderConnection.Text = MulitLanguages.GROUP_CONNECTION;
-                mGroupRFSetting.Text = MulitLanguages.GROUP_RFSETTINGS;
-                mGroupInputPassword.Text = MulitLanguages.GROUP_INPUTPASSWORD;
-                mGroupRWEpc.Text = MulitLanguages.GROUP_RWEPC;
-                mGroupRWUser.Text = MulitLanguages.GROUP_RWUSERAREA;
-                mGroupRTID.Text = MulitLanguages.GROUP_READTID;
+                mGroupReaderConnection.Text = MultiLanguages.GROUP_CONNECTION;
+                mGroupRFSetting.Text = MultiLanguages.GROUP_RFSETTINGS;
+                mGroupInputPassword.Text = MultiLanguages.GROUP_INPUTPASSWORD;
+                mGroupRWEpc.Text = MultiLanguages.GROUP_RWEPC;
+                mGroupRWUser.Text = MultiLanguages.GROUP_RWUSERAREA;
+                mGroupRTID.Text = MultiLanguages.GROUP_READTID;
 
-                mTabPageSetting.Text = MulitLanguages.TAB_PAGE_SETTING;
-                mTabPageRW.Text = MulitLanguages.TAB_PAGE_RW;
-                mRBtnChangeLanguage.Text = MulitLanguages.RMENU_LANGUAGE;
-                mRBtnHelp.Text = MulitLanguages.RMENU_HELP;
-                mRBtnAbout.Text = MulitLanguages.RMENU_ABOUT;
-                mRBtnUpgrade.Text = MulitLanguages.RBUTTON_UPGRADE;
-                check_EN.Text = MulitLanguages.CHECK_EN;
+                mTabPageSetting.Text = MultiLanguages.TAB_PAGE_SETTING;
+                mTabPageRW.Text = MultiLanguages.TAB_PAGE_RW;
+                mRBtnChangeLanguage.Text = MultiLanguages.RMENU_LANGUAGE;
+                mRBtnHelp.Text = MultiLanguages.RMENU_HELP;
+                mRBtnAbout.Text = MultiLanguages.RMENU_ABOUT;
+                mRBtnUpgrade.Text = MultiLanguages.RBUTTON_UPGRADE;
+                check_EN.Text = MultiLanguages.CHECK_EN;
                 ////////
-                page_User.Text = MulitLanguages.page_User;
-                gp_UserCard_key.Text = MulitLanguages.gp_UserCard_key;
-                lab_UserCard_key.Text = MulitLanguages.lab_UserCard_key;
-                lab_UserCard_key_byte.Text = MulitLanguages.lab_UserCard_key_byte;
-                gp_UserCard_EPC.Text = MulitLanguages.gp_UserCard_EPC;
-                lab_Epc_Write.Text = MulitLanguages.lab_Epc_Write;
-                lab_Epc_Read.Text = MulitLanguages.lab_Epc_Read;
-                btn_UserCard_EPC_create.Text = MulitLanguages.btn_UserCard_EPC_create;
-                btn_UserCard_EPC_read.Text = MulitLanguages.btn_UserCard_EPC_read;
-                lab_UserCard_EPC_hex.Text = MulitLanguages.lab_UserCard_EPC_hex;
-                gp_UserCard_USER.Text = MulitLanguages.gp_UserCard_USER;
-                lab_User_Write.Text = MulitLanguages.lab_User_Write;
-                lab_User_read.Text = MulitLanguages.lab_User_read;
-                btn_UserCard_USER_create.Text = MulitLanguages.btn_UserCard_USER_create;
-                btn_UserCard_USER_read.Text = MulitLanguages.btn_UserCard_USER_read;
-                lab_UserCard_USER_hex.Text = MulitLanguages.lab_UserCard_USER_hex;
+                page_User.Text = MultiLanguages.page_User;
+                gp_UserCard_key.Text = MultiLanguages.gp_UserCard_key;
+                lab_UserCard_key.Text = MultiLanguages.lab_UserCard_key;
+                lab_UserCard_key_byte.Text = MultiLanguages.lab_UserCard_key_byte;
+                gp_UserCard_EPC.Text = MultiLanguages.gp_UserCard_EPC;
+                lab_Epc_Write.Text = MultiLanguages.lab_Epc_Write;
+                lab_Epc_Read.Text = MultiLanguages.lab_Epc_Read;
+                btn_UserCard_EPC_create.Text = MultiLanguages.btn_UserCard_EPC_create;
+                btn_UserCard_EPC_read.Text = MultiLanguages.btn_UserCard_EPC_read;
+                lab_UserCard_EPC_hex.Text = MultiLanguages.lab_UserCard_EPC_hex;
+                gp_UserCard_USER.Text = MultiLanguages.gp_UserCard_USER;
+                lab_User_Write.Text = MultiLanguages.lab_User_Write;
+                lab_User_read.Text = MultiLanguages.lab_User_read;
+                btn_UserCard_USER_create.Text = MultiLanguages.btn_UserCard_USER_create;
+                btn_UserCard_USER_read.Text = MultiLanguages.btn_UserCard_USER_read;
+                lab_UserCard_USER_hex.Text = MultiLanguages.lab_UserCard_USER_hex;
                 /////
-                lab_epc_start.Text = MulitLanguages.LABEL_STARTBYTE;
-                lab_user_start.Text = MulitLanguages.LABEL_STARTBYTE;
-                lab_epc_tip.Text = MulitLanguages.Message_range;
-                lab_user_tip.Text = MulitLanguages.Message_range;
-                lab_cardKey_epc.Text = MulitLanguages.lab_cardKey_epc;
-                gp_userKey.Text = MulitLanguages.lab_cardKey_epc;
-                cms_set_AccessKey.Text = MulitLanguages.cms_set_AccessKey;
+                lab_epc_start.Text = MultiLanguages.LABEL_STARTBYTE;
+                lab_user_start.Text = MultiLanguages.LABEL_STARTBYTE;
+                lab_epc_tip.Text = MultiLanguages.Message_range;
+                lab_user_tip.Text = MultiLanguages.Message_range;
+                lab_cardKey_epc.Text = MultiLanguages.lab_cardKey_epc;
+                gp_userKey.Text = MultiLanguages.lab_cardKey_epc;
+                cms_set_AccessKey.Text = MultiLanguages.cms_set_AccessKey;
             }
 
         }
@@ -420,7 +420,7 @@ namespace 第三代915发卡器V2
         {
             // The dialog receives the current setting so it can show it as the starting choice. A
             // restart happens only when the dialog returns OK.
-            FormUI.LanguageForm mLanguageForm = new FormUI.LanguageForm(MulitLanguages.GetCurrentLanguageSetting());
+            FormUI.LanguageForm mLanguageForm = new FormUI.LanguageForm(MultiLanguages.GetCurrentLanguageSetting());
 
             if (mLanguageForm.ShowDialog() == DialogResult.OK)
             {
@@ -478,9 +478,9 @@ namespace 第三代915发卡器V2
             }
             // No worker thread is started when the device cannot be opened. The failure is only
             // logged through WriteLogcat.
-            if (ProtocoHelper.DeviceInitCommunicate(100, 0) != ProtocoHelper.DEVICE_ERROR_OK)
+            if (ProtocolHelper.DeviceInitCommunicate(100, 0) != ProtocolHelper.DEVICE_ERROR_OK)
             {
-                WriteLogcat(ProtocoHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, MulitLanguages.MESSAGE_NOT_FOUND_DEVICE);
+                WriteLogcat(ProtocolHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, MultiLanguages.MESSAGE_NOT_FOUND_DEVICE);
                 return;
             }
             // mReadType is reset before the worker thread starts, so the thread sees the value for

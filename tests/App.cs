@@ -120,7 +120,7 @@ namespace 第三代915发卡器V2.Tests
         public static void Connect()
         {
             UHFReaderDevice.Plugged = true;
-            CallAndExpect("mBtnConnect_Click", Language.MulitLanguages.MESSAGE_CONNECT_SUCCESS);
+            CallAndExpect("mBtnConnect_Click", Language.MultiLanguages.MESSAGE_CONNECT_SUCCESS);
         }
 
         public static void Disconnect()

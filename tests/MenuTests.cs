@@ -29,7 +29,7 @@ namespace 第三代915发卡器V2.Tests
                         Assert.Equal(DialogResult.OK, languageForm.DialogResult);
                     }
                 });
-                Assert.Equal("中文", MulitLanguages.GetCurrentLanguageSetting());
+                Assert.Equal("中文", MultiLanguages.GetCurrentLanguageSetting());
 
                 App.Ui(() =>
                 {
@@ -40,14 +40,14 @@ namespace 第三代915发卡器V2.Tests
                         Assert.Equal("连接", connect.Text);
                     }
                 });
-                Assert.Equal("未找到读卡器", MulitLanguages.MESSAGE_NOT_FOUND_DEVICE);
+                Assert.Equal("未找到读卡器", MultiLanguages.MESSAGE_NOT_FOUND_DEVICE);
             }
             finally
             {
-                File.Delete(MulitLanguages.LANGUAGE_SETTING_FILE);
-                Assert.Null(MulitLanguages.GetCurrentLanguageSetting());
+                File.Delete(MultiLanguages.LANGUAGE_SETTING_FILE);
+                Assert.Null(MultiLanguages.GetCurrentLanguageSetting());
             }
-            Assert.Equal("No reader found", MulitLanguages.MESSAGE_NOT_FOUND_DEVICE);
+            Assert.Equal("No reader found", MultiLanguages.MESSAGE_NOT_FOUND_DEVICE);
         }
 
         [Fact]
@@ -63,16 +63,16 @@ namespace 第三代915发卡器V2.Tests
                 File.WriteAllBytes(path, firmware);
                 App.SetText("mLabStatus", "");
                 App.Call("UpgradeFirmware", path);
-                Assert.Equal(MulitLanguages.MESSAGE_UPGRADE_COMPLETE, App.Text("mLabStatus"));
+                Assert.Equal(MultiLanguages.MESSAGE_UPGRADE_COMPLETE, App.Text("mLabStatus"));
 
                 firmware[500] ^= 0x10;
                 File.WriteAllBytes(path, firmware);
                 App.Call("UpgradeFirmware", path);
-                Assert.Equal(MulitLanguages.MESSAGE_UPGRADE_FAILED, App.Text("mLabStatus"));
+                Assert.Equal(MultiLanguages.MESSAGE_UPGRADE_FAILED, App.Text("mLabStatus"));
 
                 File.WriteAllBytes(path, new byte[0]);
                 App.Call("UpgradeFirmware", path);
-                Assert.Equal(MulitLanguages.MESSAGE_OPEN_FILE_FAILED, App.Text("mLabStatus"));
+                Assert.Equal(MultiLanguages.MESSAGE_OPEN_FILE_FAILED, App.Text("mLabStatus"));
             }
             finally
             {
@@ -93,10 +93,10 @@ namespace 第三代915发卡器V2.Tests
                 string answer = App.Text("txt_testMode_receive").Trim();
                 Assert.StartsWith("0700210002", answer);
                 byte[] data;
-                Assert.Equal(ProtocoHelper.DEVICE_ERROR_OK, ProtocoHelper.ParseAnswer(Util.Utils.HexStringToByteArray(answer), 0x21, out data));
+                Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(Util.Utils.HexStringToByteArray(answer), 0x21, out data));
 
                 App.SetText("txt_tsetMode_send", "04FF2");
-                App.CallAndExpect("btn_testMode_send_Click", MulitLanguages.MESSAGE_DATA_ERROR);
+                App.CallAndExpect("btn_testMode_send_Click", MultiLanguages.MESSAGE_DATA_ERROR);
                 App.Call("btn_testMode_clear_Click");
                 Assert.Equal("", App.Text("txt_testMode_receive"));
                 Assert.Equal("", App.Text("txt_tsetMode_send"));

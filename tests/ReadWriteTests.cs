@@ -14,14 +14,14 @@ namespace 第三代915发卡器V2.Tests
             {
                 App.Select("mComRWEpcStartBytes", "0");
                 App.SetText("mTextWriteEPC", "112233445566778899AABBCC");
-                App.CallAndExpect("mBtnWriteEpc_Click", MulitLanguages.MESSAGE_WRITE_SUCCESS);
+                App.CallAndExpect("mBtnWriteEpc_Click", MultiLanguages.MESSAGE_WRITE_SUCCESS);
                 App.Select("mComRWEpcStartBytes", "4");
                 Assert.Equal(new[] { "2", "4", "6", "8" }, App.Items("mComRWEpcLength"));
                 Assert.Equal("8", App.Text("mComRWEpcLength"));
-                App.CallAndExpect("mBtnReadEpc_Click", MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect("mBtnReadEpc_Click", MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.Equal("5566778899AABBCC", App.Text("mTextReadEPC"));
 
-                App.CallAndExpect("mBtnReadTID_Click", MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect("mBtnReadTID_Click", MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.Equal("E280110520007A5B3C2D1E0F", App.Text("mTextTIDData"));
 
                 App.Call("mBtnRefreshEpc_Click");
@@ -50,15 +50,15 @@ namespace 第三代915发卡器V2.Tests
                 App.SetText("mTextWriteInfor", "0102030405060708090A");
 
                 App.Ui(() => App.Control<CheckBox>("check_EN").Checked = true);
-                App.CallAndExpect("mBtnWriteUser_Click", MulitLanguages.MESSAGE_WRITE_SUCCESS);
-                App.CallAndExpect("mBtnReadUser_Click", MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect("mBtnWriteUser_Click", MultiLanguages.MESSAGE_WRITE_SUCCESS);
+                App.CallAndExpect("mBtnReadUser_Click", MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.Equal("0102030405060708090A", App.Text("mTextReadInfor"));
 
                 App.Ui(() => App.Control<CheckBox>("check_EN").Checked = false);
-                App.CallAndExpect("mBtnReadUser_Click", MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect("mBtnReadUser_Click", MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.NotEqual("0102030405060708090A", App.Text("mTextReadInfor"));
-                App.CallAndExpect("mBtnWriteUser_Click", MulitLanguages.MESSAGE_WRITE_SUCCESS);
-                App.CallAndExpect("mBtnReadUser_Click", MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect("mBtnWriteUser_Click", MultiLanguages.MESSAGE_WRITE_SUCCESS);
+                App.CallAndExpect("mBtnReadUser_Click", MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.Equal("0102030405060708090A", App.Text("mTextReadInfor"));
             }
             finally
@@ -75,15 +75,15 @@ namespace 第三代915发卡器V2.Tests
             {
                 App.Select("mComRWEpcStartBytes", "0");
                 App.SetText("mTextPassword", "12345678");
-                App.CallAndExpect("mBtnReadEpc_Click", MulitLanguages.MESSAGE_READ_FAILED);
+                App.CallAndExpect("mBtnReadEpc_Click", MultiLanguages.MESSAGE_READ_FAILED);
                 App.SetText("mTextPassword", "1234567G");
-                App.CallAndExpect("mBtnReadEpc_Click", MulitLanguages.MESSAGE_DATA_ERROR);
+                App.CallAndExpect("mBtnReadEpc_Click", MultiLanguages.MESSAGE_DATA_ERROR);
                 App.SetText("mTextPassword", "00000000");
 
                 App.SetText("mTextWriteEPC", "1122");
-                App.CallAndExpect("mBtnWriteEpc_Click", MulitLanguages.MESSAGE_DATA_LENGTH_ERROR);
+                App.CallAndExpect("mBtnWriteEpc_Click", MultiLanguages.MESSAGE_DATA_LENGTH_ERROR);
                 App.SetText("mTextWriteEPC", "XY2233445566778899AABBCC");
-                App.CallAndExpect("mBtnWriteEpc_Click", MulitLanguages.MESSAGE_DATA_ERROR);
+                App.CallAndExpect("mBtnWriteEpc_Click", MultiLanguages.MESSAGE_DATA_ERROR);
             }
             finally
             {
@@ -95,7 +95,7 @@ namespace 第三代915发卡器V2.Tests
         [Fact]
         public void Read_WithoutConnection_SaysNotConnected()
         {
-            App.CallAndExpect("mBtnReadTID_Click", MulitLanguages.MESSAGE_DEVICE_NO_CONNECTED);
+            App.CallAndExpect("mBtnReadTID_Click", MultiLanguages.MESSAGE_DEVICE_NO_CONNECTED);
         }
     }
 }

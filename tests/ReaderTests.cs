@@ -18,7 +18,7 @@ namespace 第三代915发卡器V2.Tests
             Assert.False(App.Ui(() => App.Control<Button>("mBtnConnect").Enabled));
             Assert.True(App.Ui(() => App.Control<Button>("mBtnReadEpc").Enabled));
 
-            App.CallAndExpect("mBtnDisConnect_Click", MulitLanguages.MESSAGE_DISCONNECT);
+            App.CallAndExpect("mBtnDisConnect_Click", MultiLanguages.MESSAGE_DISCONNECT);
             Assert.False(App.Get<bool>("mIsConnected"));
             Assert.True(App.Ui(() => App.Control<Button>("mBtnConnect").Enabled));
             Assert.False(App.Ui(() => App.Control<Button>("mBtnReadEpc").Enabled));
@@ -30,9 +30,9 @@ namespace 第三代915发卡器V2.Tests
             UHFReaderDevice.Plugged = false;
             try
             {
-                App.CallAndExpect("mBtnConnect_Click", MulitLanguages.MESSAGE_NOT_FOUND_DEVICE);
+                App.CallAndExpect("mBtnConnect_Click", MultiLanguages.MESSAGE_NOT_FOUND_DEVICE);
                 Assert.False(App.Get<bool>("mIsConnected"));
-                Assert.Equal(ProtocoHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, ProtocoHelper.ReadConfiger(0xFF, new UHFConfigerBean()));
+                Assert.Equal(ProtocolHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, ProtocolHelper.ReadConfiger(0xFF, new UHFConfigerBean()));
             }
             finally
             {
@@ -43,38 +43,38 @@ namespace 第三代915发卡器V2.Tests
         [Fact]
         public void Frames_CarryCrc_AndBadAnswersAreRefused()
         {
-            byte[] frame = ProtocoHelper.BuildFrame(0xFF, ProtocoHelper.CMD_GET_VERSION, new byte[0]);
+            byte[] frame = ProtocolHelper.BuildFrame(0xFF, ProtocolHelper.CMD_GET_VERSION, new byte[0]);
             Assert.Equal(new byte[] { 0x04, 0xFF, 0x21, 0x19, 0x95 }, frame);
 
             byte[] data;
             byte[] answer = { 0x07, 0x00, 0x21, 0x00, 0x02, 0x07, 0, 0 };
-            ushort crc = ProtocoHelper.Crc16(answer, 6);
+            ushort crc = ProtocolHelper.Crc16(answer, 6);
             answer[6] = (byte)crc;
             answer[7] = (byte)(crc >> 8);
-            Assert.Equal(ProtocoHelper.DEVICE_ERROR_OK, ProtocoHelper.ParseAnswer(answer, 0x21, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(answer, 0x21, out data));
             Assert.Equal(new byte[] { 2, 7 }, data);
-            Assert.Equal(ProtocoHelper.DEVICE_ERROR_BAD_ANSWER, ProtocoHelper.ParseAnswer(answer, 0x22, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(answer, 0x22, out data));
             answer[5] ^= 1;
-            Assert.Equal(ProtocoHelper.DEVICE_ERROR_BAD_ANSWER, ProtocoHelper.ParseAnswer(answer, 0x21, out data));
-            Assert.Equal(ProtocoHelper.DEVICE_ERROR_BAD_ANSWER, ProtocoHelper.ParseAnswer(new byte[] { 0x04, 0x00, 0x21, 0x00, 0x00 }, 0x21, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(answer, 0x21, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(new byte[] { 0x04, 0x00, 0x21, 0x00, 0x00 }, 0x21, out data));
         }
 
         [Fact]
         public void Reader_RefusesFrameWithBadCrc()
         {
-            ProtocoHelper.DeviceInitCommunicate(100, 0);
+            ProtocolHelper.DeviceInitCommunicate(100, 0);
             try
             {
-                byte[] frame = ProtocoHelper.BuildFrame(0xFF, ProtocoHelper.CMD_GET_VERSION, new byte[0]);
+                byte[] frame = ProtocolHelper.BuildFrame(0xFF, ProtocolHelper.CMD_GET_VERSION, new byte[0]);
                 frame[4] ^= 0xFF;
                 byte[] answer;
                 byte[] data;
-                Assert.Equal(ProtocoHelper.DEVICE_ERROR_OK, ProtocoHelper.SendFrame(frame, out answer));
-                Assert.Equal(UHFReaderDevice.STATUS_BAD_FRAME, ProtocoHelper.ParseAnswer(answer, ProtocoHelper.CMD_GET_VERSION, out data));
+                Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.SendFrame(frame, out answer));
+                Assert.Equal(UHFReaderDevice.STATUS_BAD_FRAME, ProtocolHelper.ParseAnswer(answer, ProtocolHelper.CMD_GET_VERSION, out data));
             }
             finally
             {
-                ProtocoHelper.DeviceClose();
+                ProtocolHelper.DeviceClose();
             }
         }
     }

@@ -20,10 +20,10 @@ namespace 第三代915发卡器V2.Tests
                 App.Select("mComEndFreq", "920250");
                 App.Select("mComOutputFormat", "WG34");
                 App.Select("mComStartBytes", "3");
-                App.CallAndExpect("mBtnSave_Click", MulitLanguages.MESSAGE_SUCCESS);
+                App.CallAndExpect("mBtnSave_Click", MultiLanguages.MESSAGE_SUCCESS);
                 App.Select("mComPower", "5");
 
-                App.CallAndExpect("mBtnReadConfiger_Click", MulitLanguages.MESSAGE_READ_CONFIGURATION_OK);
+                App.CallAndExpect("mBtnReadConfiger_Click", MultiLanguages.MESSAGE_READ_CONFIGURATION_OK);
                 Assert.Equal("20", App.Text("mComPower"));
                 Assert.Equal("915600", App.Text("mComStartFreq"));
                 Assert.Equal("920250", App.Text("mComEndFreq"));
@@ -31,7 +31,7 @@ namespace 第三代915发卡器V2.Tests
                 Assert.Equal("3", App.Text("mComStartBytes"));
                 Assert.Equal("4", App.Text("mComOutputHexLength"));
 
-                App.CallAndExpect("mBtnFactoryDefault_Click", MulitLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS);
+                App.CallAndExpect("mBtnFactoryDefault_Click", MultiLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS);
                 Assert.Equal("30", App.Text("mComPower"));
                 Assert.Equal("902600", App.Text("mComStartFreq"));
                 Assert.Equal("927400", App.Text("mComEndFreq"));
@@ -53,10 +53,10 @@ namespace 第三代915发卡器V2.Tests
                 App.Select("mComPower", "10");
                 App.Select("mComStartFreq", "920250");
                 App.Select("mComEndFreq", "915600");
-                App.CallAndExpect("mBtnSave_Click", MulitLanguages.MESSAGE_FREQ_ERROR);
+                App.CallAndExpect("mBtnSave_Click", MultiLanguages.MESSAGE_FREQ_ERROR);
 
                 UHFConfigerBean bean = new UHFConfigerBean();
-                Assert.Equal(ProtocoHelper.DEVICE_ERROR_OK, ProtocoHelper.ReadConfiger(0xFF, bean));
+                Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ReadConfiger(0xFF, bean));
                 Assert.NotEqual(10, bean.power);
             }
             finally
@@ -81,23 +81,23 @@ namespace 第三代915发卡器V2.Tests
                 Assert.DoesNotContain(902600 + 63 * 400, values);
                 Assert.Equal(freqs, App.Items("mComEndFreq"));
 
-                UHFReaderDevice.RFModule = ProtocoHelper.RF_MODULE_M610;
-                App.CallAndExpect("mBtnReadConfiger_Click", MulitLanguages.MESSAGE_READ_CONFIGURATION_OK);
+                UHFReaderDevice.RFModule = ProtocolHelper.RF_MODULE_M610;
+                App.CallAndExpect("mBtnReadConfiger_Click", MultiLanguages.MESSAGE_READ_CONFIGURATION_OK);
                 Assert.Equal(new[] { "865000", "865500", "866000", "866500", "867000", "867500", "868000" }, App.Items("mComStartFreq"));
                 App.Select("mComStartFreq", "866500");
                 App.Select("mComEndFreq", "868000");
-                App.CallAndExpect("mBtnSave_Click", MulitLanguages.MESSAGE_SUCCESS);
+                App.CallAndExpect("mBtnSave_Click", MultiLanguages.MESSAGE_SUCCESS);
                 UHFConfigerBean bean = new UHFConfigerBean();
-                ProtocoHelper.ReadConfiger(0xFF, bean);
+                ProtocolHelper.ReadConfiger(0xFF, bean);
                 Assert.Equal(4, bean.startFreq);
                 Assert.Equal(7, bean.endFreq);
-                App.CallAndExpect("mBtnReadConfiger_Click", MulitLanguages.MESSAGE_READ_CONFIGURATION_OK);
+                App.CallAndExpect("mBtnReadConfiger_Click", MultiLanguages.MESSAGE_READ_CONFIGURATION_OK);
                 Assert.Equal("866500", App.Text("mComStartFreq"));
             }
             finally
             {
                 UHFReaderDevice.RFModule = 0;
-                App.CallAndExpect("mBtnFactoryDefault_Click", MulitLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS);
+                App.CallAndExpect("mBtnFactoryDefault_Click", MultiLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS);
                 App.Disconnect();
             }
         }

@@ -19,12 +19,12 @@ namespace 第三代915发卡器V2.Tests
                 App.SetText("txt_cardKey", "FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF");
                 App.Select(start, "8");
                 App.SetText(writeBox, "123456789");
-                App.CallAndExpect(create, MulitLanguages.MESSAGE_WRITE_SUCCESS);
-                App.CallAndExpect(read, MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect(create, MultiLanguages.MESSAGE_WRITE_SUCCESS);
+                App.CallAndExpect(read, MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.Equal("123456789", App.Text(readBox));
 
                 App.SetText("txt_cardKey", "0123456789ABCDEF0123456789ABCDEF");
-                App.CallAndExpect(read, MulitLanguages.IllegalCard_message);
+                App.CallAndExpect(read, MultiLanguages.IllegalCard_message);
                 Assert.Equal("", App.Text(readBox));
             }
             finally
@@ -42,9 +42,9 @@ namespace 第三代915发卡器V2.Tests
             {
                 App.Select("cb_epc_start", "8");
                 App.SetText("txt_UserCard_EPC_Write", "123456789");
-                App.CallAndExpect("btn_UserCard_EPC_create_Click", MulitLanguages.MESSAGE_WRITE_SUCCESS);
+                App.CallAndExpect("btn_UserCard_EPC_create_Click", MultiLanguages.MESSAGE_WRITE_SUCCESS);
                 App.Select("mComRWEpcStartBytes", "0");
-                App.CallAndExpect("mBtnReadEpc_Click", MulitLanguages.MESSAGE_READ_SUCCESS);
+                App.CallAndExpect("mBtnReadEpc_Click", MultiLanguages.MESSAGE_READ_SUCCESS);
                 Assert.NotEqual("0000000000000000075BCD15", App.Text("mTextReadEPC"));
                 Assert.Equal(24, App.Text("mTextReadEPC").Length);
             }
@@ -65,13 +65,13 @@ namespace 第三代915发卡器V2.Tests
                 Assert.False(App.Ui(() => App.Control<Label>("lab_epc_tip").Visible));
                 App.SetText("txt_UserCard_EPC_Write", "4294967296");
                 Assert.True(App.Ui(() => App.Control<Label>("lab_epc_tip").Visible));
-                App.CallAndExpect("btn_UserCard_EPC_create_Click", MulitLanguages.NumberTooBig_message);
+                App.CallAndExpect("btn_UserCard_EPC_create_Click", MultiLanguages.NumberTooBig_message);
 
                 App.SetText("mLabStatus", "");
                 App.SetText("txt_UserCard_EPC_Write", "12a");
-                Assert.Equal(MulitLanguages.Decimal_message, App.Text("mLabStatus"));
+                Assert.Equal(MultiLanguages.Decimal_message, App.Text("mLabStatus"));
                 Assert.False(App.Ui(() => App.Control<Label>("lab_epc_tip").Visible));
-                App.CallAndExpect("btn_UserCard_EPC_create_Click", MulitLanguages.Decimal_message);
+                App.CallAndExpect("btn_UserCard_EPC_create_Click", MultiLanguages.Decimal_message);
             }
             finally
             {
@@ -96,7 +96,7 @@ namespace 第三代915发卡器V2.Tests
             App.Connect();
             try
             {
-                App.CallAndExpect("btn_UserCard_EPC_create_Click", MulitLanguages.MESSAGE_WRITE_FAILED);
+                App.CallAndExpect("btn_UserCard_EPC_create_Click", MultiLanguages.MESSAGE_WRITE_FAILED);
             }
             finally
             {

@@ -6,7 +6,7 @@ namespace 第三代915发卡器V2.Bean
     class UHFConfigerBean
     {
         /// <summary>
-        /// The reader's RF module (ProtocoHelper.RF_MODULE_*), which Form1 keeps in readerMode.
+        /// The reader's RF module (ProtocolHelper.RF_MODULE_*), which Form1 keeps in readerMode.
         /// </summary>
         public byte readerMode { set; get; }
         /// <summary>

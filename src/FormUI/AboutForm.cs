@@ -8,10 +8,10 @@ namespace 第三代915发卡器V2.FormUI
     /// </summary>
     public class AboutForm : DialogForm
     {
-        public AboutForm() : base(MulitLanguages.RMENU_ABOUT, 260)
+        public AboutForm() : base(MultiLanguages.RMENU_ABOUT, 260)
         {
             AddLabel("mLabName", Properties.Resources.mStrSoftwareName + " " + Properties.Resources.mStrVersion, 236, ContentAlignment.MiddleCenter);
-            this.AcceptButton = AddButton("mBtnClose", MulitLanguages.btn_ok, 92, System.Windows.Forms.DialogResult.OK);
+            this.AcceptButton = AddButton("mBtnClose", MultiLanguages.btn_ok, 92, System.Windows.Forms.DialogResult.OK);
             this.CancelButton = this.AcceptButton;
         }
     }

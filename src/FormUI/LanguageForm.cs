@@ -14,26 +14,26 @@ namespace 第三代915发卡器V2.FormUI
     {
         private ComboBox mComLanguage;
 
-        public LanguageForm(string currentLanguage) : base(MulitLanguages.LanguageTile, 300)
+        public LanguageForm(string currentLanguage) : base(MultiLanguages.LanguageTile, 300)
         {
-            AddLabel("mLabLanguage", MulitLanguages.LanguageLabel, 120, ContentAlignment.MiddleRight);
+            AddLabel("mLabLanguage", MultiLanguages.LanguageLabel, 120, ContentAlignment.MiddleRight);
 
             mComLanguage = new ComboBox();
             mComLanguage.Name = "mComLanguage";
             mComLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
             mComLanguage.Location = new Point(140, 20);
             mComLanguage.Size = new Size(140, 25);
-            foreach (string file in Directory.GetFiles(MulitLanguages.LANGUAGE_FOLDER, "*.json"))
+            foreach (string file in Directory.GetFiles(MultiLanguages.LANGUAGE_FOLDER, "*.json"))
             {
                 mComLanguage.Items.Add(Path.GetFileNameWithoutExtension(file));
             }
-            mComLanguage.SelectedItem = currentLanguage ?? MulitLanguages.DEFAULT_LANGUAGE;
+            mComLanguage.SelectedItem = currentLanguage ?? MultiLanguages.DEFAULT_LANGUAGE;
             this.Controls.Add(mComLanguage);
 
-            Button mBtnOk = AddButton("mBtnOk", MulitLanguages.btn_ok, 60, DialogResult.None);
+            Button mBtnOk = AddButton("mBtnOk", MultiLanguages.btn_ok, 60, DialogResult.None);
             mBtnOk.Click += mBtnOk_Click;
             this.AcceptButton = mBtnOk;
-            this.CancelButton = AddButton("mBtnCancel", MulitLanguages.btn_cancel, 165, DialogResult.Cancel);
+            this.CancelButton = AddButton("mBtnCancel", MultiLanguages.btn_cancel, 165, DialogResult.Cancel);
         }
 
         private void mBtnOk_Click(object sender, EventArgs e)
@@ -42,7 +42,7 @@ namespace 第三代915发卡器V2.FormUI
             {
                 return;
             }
-            MulitLanguages.SaveLanguageSetting(mComLanguage.SelectedItem.ToString());
+            MultiLanguages.SaveLanguageSetting(mComLanguage.SelectedItem.ToString());
             this.DialogResult = DialogResult.OK;
         }
     }

@@ -11,9 +11,9 @@ namespace 第三代915发卡器V2.FormUI
     {
         private TextBox mTextAccessKey;
 
-        public SetAccessKeyForm(string accessKey) : base(MulitLanguages.SetAccessKeyForm_title, 300)
+        public SetAccessKeyForm(string accessKey) : base(MultiLanguages.SetAccessKeyForm_title, 300)
         {
-            AddLabel("mLabAccessKey", MulitLanguages.lab_UserCard_key, 120, ContentAlignment.MiddleRight);
+            AddLabel("mLabAccessKey", MultiLanguages.lab_UserCard_key, 120, ContentAlignment.MiddleRight);
 
             mTextAccessKey = new TextBox();
             mTextAccessKey.Name = "mTextAccessKey";
@@ -24,8 +24,8 @@ namespace 第三代915发卡器V2.FormUI
             mTextAccessKey.TextAlign = HorizontalAlignment.Center;
             this.Controls.Add(mTextAccessKey);
 
-            this.AcceptButton = AddButton("mBtnOk", MulitLanguages.btn_ok, 60, DialogResult.OK);
-            this.CancelButton = AddButton("mBtnCancel", MulitLanguages.btn_cancel, 165, DialogResult.Cancel);
+            this.AcceptButton = AddButton("mBtnOk", MultiLanguages.btn_ok, 60, DialogResult.OK);
+            this.CancelButton = AddButton("mBtnCancel", MultiLanguages.btn_cancel, 165, DialogResult.Cancel);
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace 第三代915发卡器V2.Service
     {
         public static void WriteLogcat(string logcat)
         {
-            ProtocoHelper.WriteLogcat(logcat);
+            ProtocolHelper.WriteLogcat(logcat);
         }
 
         public static void WriteLogcat(Exception e)

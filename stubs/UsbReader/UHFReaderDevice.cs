@@ -1,6 +1,6 @@
 // Stand-in for the USB UHF card issuer: the device and its USB link, which cannot be had here.
 // It keeps the reader's state in memory (configuration with factory defaults, firmware version,
-// one tag in its field, a firmware image being received), parses each frame that ProtocoHelper
+// one tag in its field, a firmware image being received), parses each frame that ProtocolHelper
 // writes, checks its CRC and the access password, does the work and queues the answer.
 // Frame: Len Adr Cmd Data... CRC-L CRC-H; answer: Len Adr Cmd Status Data... CRC-L CRC-H.
 using System;

@@ -10,7 +10,7 @@ namespace 第三代915发卡器V2.Language
     /// 多语言文本: one static string for each text the program reads, filled from the
     /// Languages object of the current language pack.
     /// </summary>
-    class MulitLanguages
+    class MultiLanguages
     {
         /// <summary>
         /// The language packs lie in this folder beside the program, one JSON file a language;
@@ -119,7 +119,7 @@ namespace 第三代915发卡器V2.Language
         public static string btn_ok;
         public static string btn_cancel;
 
-        static MulitLanguages()
+        static MultiLanguages()
         {
             GetCurrentLanguageSetting();
         }

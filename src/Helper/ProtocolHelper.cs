@@ -11,7 +11,7 @@ namespace 第三代915发卡器V2.Helper
     /// the bytes after it and the CRC-16 covers Len to the end of Data; the answer is
     /// Len Adr Cmd Status Data... CRC-L CRC-H. A status other than 0 comes back as the error code.
     /// </summary>
-    class ProtocoHelper
+    class ProtocolHelper
     {
         public const int DEVICE_ERROR_OK = 0;
         public const int DEVICE_ERROR_NOT_FOUND_DEVICE = -1;
