@@ -272,7 +272,7 @@ namespace 第三代915发卡器V2
                 this.Text = MultiLanguages.DEMO_NAME;
                 mBtnConnect.Text = MultiLanguages.BUTTON_CONNECT;
                 mBtnDisConnect.Text = MultiLanguages.BUTTON_DISCONNECT;
-                mBtnReadConfiger.Text = MultiLanguages.BUTTON_READ_CONFIGURAION;
+                mBtnReadConfiger.Text = MultiLanguages.BUTTON_READ_CONFIGURATION;
                 mBtnSave.Text = MultiLanguages.BUTTON_SAVE_CHANGES;
                 mBtnFactoryDefault.Text = MultiLanguages.BUTTON_FACTORY_DEFAULT;
                 mBtnReadEpc.Text = MultiLanguages.BUTTON_READ_EPC;
@@ -312,7 +312,7 @@ namespace 第三代915发卡器V2
                 mLabReadTID.Text = MultiLanguages.LABEL_TIDDATA;
 
                 mLabDemoverion.Text = MultiLanguages.LABEL_DEMOVERSION;
-                mLabFirmwareVersion.Text = MultiLanguages.LABEL_FIRMWRAEVERSION;
+                mLabFirmwareVersion.Text = MultiLanguages.LABEL_FIRMWAREVERSION;
 
                 mGroupReaderConnection.Text = MultiLanguages.GROUP_CONNECTION;
                 mGroupRFSetting.Text = MultiLanguages.GROUP_RFSETTINGS;

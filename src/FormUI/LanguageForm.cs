@@ -14,7 +14,7 @@ namespace 第三代915发卡器V2.FormUI
     {
         private ComboBox mComLanguage;
 
-        public LanguageForm(string currentLanguage) : base(MultiLanguages.LanguageTile, 300)
+        public LanguageForm(string currentLanguage) : base(MultiLanguages.LanguageTitle, 300)
         {
             AddLabel("mLabLanguage", MultiLanguages.LanguageLabel, 120, ContentAlignment.MiddleRight);
 

@@ -23,7 +23,7 @@ namespace 第三代915发卡器V2.Language
         public static string DEMO_NAME;
         public static string BUTTON_CONNECT;
         public static string BUTTON_DISCONNECT;
-        public static string BUTTON_READ_CONFIGURAION;
+        public static string BUTTON_READ_CONFIGURATION;
         public static string BUTTON_SAVE_CHANGES;
         public static string BUTTON_FACTORY_DEFAULT;
         public static string BUTTON_READ_EPC;
@@ -50,7 +50,7 @@ namespace 第三代915发卡器V2.Language
         public static string LABEL_WRITEUSERDATA;
         public static string LABEL_TIDDATA;
         public static string LABEL_DEMOVERSION;
-        public static string LABEL_FIRMWRAEVERSION;
+        public static string LABEL_FIRMWAREVERSION;
 
         public static string GROUP_CONNECTION;
         public static string GROUP_RFSETTINGS;
@@ -67,7 +67,7 @@ namespace 第三代915发卡器V2.Language
         public static string RBUTTON_UPGRADE;
         public static string CHECK_EN;
 
-        public static string LanguageTile;
+        public static string LanguageTitle;
         public static string LanguageLabel;
 
         public static string MESSAGE_SUCCESS;
@@ -163,7 +163,7 @@ namespace 第三代915发卡器V2.Language
             DEMO_NAME = l.DemoName;
             BUTTON_CONNECT = l.ButtonConnect;
             BUTTON_DISCONNECT = l.ButtonDisConnect;
-            BUTTON_READ_CONFIGURAION = l.ButtonReadConfiguraion;
+            BUTTON_READ_CONFIGURATION = l.ButtonReadConfiguraion;
             BUTTON_SAVE_CHANGES = l.ButtonSaveChanges;
             BUTTON_FACTORY_DEFAULT = l.ButtonFactoryDefault;
             BUTTON_READ_EPC = l.ButtonReadEPC;
@@ -190,7 +190,7 @@ namespace 第三代915发卡器V2.Language
             LABEL_WRITEUSERDATA = l.LabelWriteUserData;
             LABEL_TIDDATA = l.LabelTIDData;
             LABEL_DEMOVERSION = l.LabelDemoVersion;
-            LABEL_FIRMWRAEVERSION = l.LabelFirmwareVersion;
+            LABEL_FIRMWAREVERSION = l.LabelFirmwareVersion;
 
             GROUP_CONNECTION = l.GruopConnection;
             GROUP_RFSETTINGS = l.GruopRFSettings;
@@ -207,7 +207,7 @@ namespace 第三代915发卡器V2.Language
             RBUTTON_UPGRADE = l.RButtonUpgrade;
             CHECK_EN = l.Check_EN;
 
-            LanguageTile = l.LanguageTile;
+            LanguageTitle = l.LanguageTile;
             LanguageLabel = l.LanguageLabel;
 
             MESSAGE_SUCCESS = l.MessageSuccess;
