@@ -110,7 +110,7 @@ namespace 第三代915发卡器V2
             this.btn_testMode_clear = new CCWin.SkinControl.SkinButton();
             this.btn_testMode_send = new CCWin.SkinControl.SkinButton();
             this.txt_testMode_receive = new System.Windows.Forms.TextBox();
-            this.txt_tsetMode_send = new System.Windows.Forms.TextBox();
+            this.txt_testMode_send = new System.Windows.Forms.TextBox();
             this.mLabStatus = new System.Windows.Forms.Label();
             this.mRBtnChangeLanguage = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
@@ -121,7 +121,7 @@ namespace 第三代915发卡器V2
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mRBtnUpgrade = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.mLabDemoverion = new System.Windows.Forms.Label();
+            this.mLabDemoVersionCaption = new System.Windows.Forms.Label();
             this.mLabDemoVersion = new System.Windows.Forms.Label();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.cms_set = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -1274,7 +1274,7 @@ namespace 第三代915发卡器V2
             this.btn_UserCard_EPC_read.TabIndex = 9;
             this.btn_UserCard_EPC_read.Text = "Read";
             this.btn_UserCard_EPC_read.UseVisualStyleBackColor = false;
-            this.btn_UserCard_EPC_read.Click += new System.EventHandler(this.btn_UserCard__EPC_read_Click);
+            this.btn_UserCard_EPC_read.Click += new System.EventHandler(this.btn_UserCard_EPC_read_Click);
             // 
             // btn_UserCard_EPC_create
             // 
@@ -1406,7 +1406,7 @@ namespace 第三代915发卡器V2
             this.page_testMode.Controls.Add(this.btn_testMode_clear);
             this.page_testMode.Controls.Add(this.btn_testMode_send);
             this.page_testMode.Controls.Add(this.txt_testMode_receive);
-            this.page_testMode.Controls.Add(this.txt_tsetMode_send);
+            this.page_testMode.Controls.Add(this.txt_testMode_send);
             this.page_testMode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.page_testMode.Location = new System.Drawing.Point(0, 36);
             this.page_testMode.Name = "page_testMode";
@@ -1480,14 +1480,14 @@ namespace 第三代915发卡器V2
             this.txt_testMode_receive.TabIndex = 1;
             this.txt_testMode_receive.DoubleClick += new System.EventHandler(this.txt_testMode_receive_DoubleClick);
             // 
-            // txt_tsetMode_send
+            // txt_testMode_send
             // 
-            this.txt_tsetMode_send.Location = new System.Drawing.Point(5, 43);
-            this.txt_tsetMode_send.Multiline = true;
-            this.txt_tsetMode_send.Name = "txt_tsetMode_send";
-            this.txt_tsetMode_send.Size = new System.Drawing.Size(535, 174);
-            this.txt_tsetMode_send.TabIndex = 0;
-            this.txt_tsetMode_send.DoubleClick += new System.EventHandler(this.txt_tsetMode_send_DoubleClick);
+            this.txt_testMode_send.Location = new System.Drawing.Point(5, 43);
+            this.txt_testMode_send.Multiline = true;
+            this.txt_testMode_send.Name = "txt_testMode_send";
+            this.txt_testMode_send.Size = new System.Drawing.Size(535, 174);
+            this.txt_testMode_send.TabIndex = 0;
+            this.txt_testMode_send.DoubleClick += new System.EventHandler(this.txt_testMode_send_DoubleClick);
             // 
             // mLabStatus
             // 
@@ -1570,17 +1570,17 @@ namespace 第三代915发卡器V2
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(130, 6);
             // 
-            // mLabDemoverion
+            // mLabDemoVersionCaption
             // 
-            this.mLabDemoverion.Font = new System.Drawing.Font("微软雅黑", 8F);
-            this.mLabDemoverion.ForeColor = System.Drawing.Color.DarkGray;
-            this.mLabDemoverion.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.mLabDemoverion.Location = new System.Drawing.Point(3, 50);
-            this.mLabDemoverion.Name = "mLabDemoverion";
-            this.mLabDemoverion.Size = new System.Drawing.Size(114, 16);
-            this.mLabDemoverion.TabIndex = 36;
-            this.mLabDemoverion.Text = "Demo Version:";
-            this.mLabDemoverion.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.mLabDemoVersionCaption.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mLabDemoVersionCaption.ForeColor = System.Drawing.Color.DarkGray;
+            this.mLabDemoVersionCaption.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.mLabDemoVersionCaption.Location = new System.Drawing.Point(3, 50);
+            this.mLabDemoVersionCaption.Name = "mLabDemoVersionCaption";
+            this.mLabDemoVersionCaption.Size = new System.Drawing.Size(114, 16);
+            this.mLabDemoVersionCaption.TabIndex = 36;
+            this.mLabDemoVersionCaption.Text = "Demo Version:";
+            this.mLabDemoVersionCaption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // mLabDemoVersion
             // 
@@ -1626,7 +1626,7 @@ namespace 第三代915发卡器V2
             this.Controls.Add(this.mLabStatus);
             this.Controls.Add(this.mTab);
             this.Controls.Add(this.pictureBox1);
-            this.Controls.Add(this.mLabDemoverion);
+            this.Controls.Add(this.mLabDemoVersionCaption);
             this.Controls.Add(this.mLabDemoVersion);
             this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

@@ -29,13 +29,13 @@ namespace 第三代915发卡器V2
         /// 连接读卡器线程: mReadType 0 connects (firmware version and configuration), 1 only reads
         /// the configuration again (Read Configuration).
         /// </summary>
-        private void ConnenctDeviceThread()
+        private void ConnectDeviceThread()
         {
             bool isConnect = mReadType == 0;
             lock (mLockObject)
             {
                 mIsConnecting = isConnect;
-                mIsReadding = !isConnect;
+                mIsReading = !isConnect;
             }
             UHFConfigerBean bean = new UHFConfigerBean();
             int code = isConnect ? ProtocolHelper.GetFirmwareVersion(mAddr, bean) : ProtocolHelper.DEVICE_ERROR_OK;
@@ -67,7 +67,7 @@ namespace 第三代915发卡器V2
             lock (mLockObject)
             {
                 mIsConnecting = false;
-                mIsReadding = false;
+                mIsReading = false;
             }
             WriteLogcat(code, message);
         }
@@ -81,7 +81,7 @@ namespace 第三代915发卡器V2
             bool isSave = mSaveType == 0;
             lock (mLockObject)
             {
-                mIsSaveing = isSave;
+                mIsSaving = isSave;
                 mIsFactoryDefault = !isSave;
             }
             int code;
@@ -108,7 +108,7 @@ namespace 第三代915发卡器V2
             }
             lock (mLockObject)
             {
-                mIsSaveing = false;
+                mIsSaving = false;
                 mIsFactoryDefault = false;
             }
             WriteLogcat(code, message);
@@ -121,7 +121,7 @@ namespace 第三代915发卡器V2
         {
             lock (mLockObject)
             {
-                return mIsConnecting || mIsSaveing || mIsFactoryDefault || mIsReadding;
+                return mIsConnecting || mIsSaving || mIsFactoryDefault || mIsReading;
             }
         }
 
@@ -283,7 +283,7 @@ namespace 第三代915发卡器V2
                 return;
             }
             mReadType = 1;
-            new Thread(new ThreadStart(ConnenctDeviceThread)).Start();
+            new Thread(new ThreadStart(ConnectDeviceThread)).Start();
         }
 
         /// <summary>
@@ -645,7 +645,7 @@ namespace 第三代915发卡器V2
             CreateUserCard(ProtocolHelper.MEMORY_EPC, txt_UserCard_EPC_Write, cb_epc_start);
         }
 
-        private void btn_UserCard__EPC_read_Click(object sender, EventArgs e)
+        private void btn_UserCard_EPC_read_Click(object sender, EventArgs e)
         {
             ReadUserCard(ProtocolHelper.MEMORY_EPC, txt_UserCard_EPC_Read, cb_epc_start);
         }
@@ -741,7 +741,7 @@ namespace 第三代915发卡器V2
         /// </summary>
         private void btn_testMode_send_Click(object sender, EventArgs e)
         {
-            string text = txt_tsetMode_send.Text.Replace(" ", "");
+            string text = txt_testMode_send.Text.Replace(" ", "");
             if (text.Length == 0 || text.Length % 2 != 0 || !Utils.IsHexadecimal(text))
             {
                 WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.MESSAGE_DATA_ERROR);
@@ -759,7 +759,7 @@ namespace 第三代915发卡器V2
 
         private void btn_testMode_clear_Click(object sender, EventArgs e)
         {
-            txt_tsetMode_send.Text = "";
+            txt_testMode_send.Text = "";
             txt_testMode_receive.Text = "";
         }
 
@@ -768,9 +768,9 @@ namespace 第三代915发卡器V2
             txt_testMode_receive.Text = "";
         }
 
-        private void txt_tsetMode_send_DoubleClick(object sender, EventArgs e)
+        private void txt_testMode_send_DoubleClick(object sender, EventArgs e)
         {
-            txt_tsetMode_send.Text = "";
+            txt_testMode_send.Text = "";
         }
     }
 }

@@ -13,13 +13,13 @@ namespace 第三代915发卡器V2
     {
         private bool mIsClosing = false;
         private bool mIsConnecting = false;
-        private bool mIsSaveing = false;
+        private bool mIsSaving = false;
         private bool mIsConnected = false;
         private byte readerMode;
         private byte mReadType = 0;
         private byte mSaveType = 0;
         private bool mIsFactoryDefault = false;
-        private bool mIsReadding = false;
+        private bool mIsReading = false;
         private bool mIsInitData = false;
         private string mCurrentLanguageSetting;
         private bool mIsSelectMode = false;
@@ -95,7 +95,7 @@ namespace 第三代915发卡器V2
         private System.Windows.Forms.ToolStripMenuItem mRBtnHelp;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip3;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.Label mLabDemoverion;
+        private System.Windows.Forms.Label mLabDemoVersionCaption;
         private System.Windows.Forms.Label mLabDemoVersion;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mRBtnUpgrade;
@@ -121,7 +121,7 @@ namespace 第三代915发卡器V2
         private CCWin.SkinControl.SkinButton btn_testMode_clear;
         private CCWin.SkinControl.SkinButton btn_testMode_send;
         private System.Windows.Forms.TextBox txt_testMode_receive;
-        private System.Windows.Forms.TextBox txt_tsetMode_send;
+        private System.Windows.Forms.TextBox txt_testMode_send;
         private System.Windows.Forms.Label lab_testMode_receive;
         private System.Windows.Forms.Label lab_testMode_send;
         private System.Windows.Forms.Label lab_Epc_Read;
@@ -311,7 +311,7 @@ namespace 第三代915发卡器V2
 
                 mLabReadTID.Text = MultiLanguages.LABEL_TIDDATA;
 
-                mLabDemoverion.Text = MultiLanguages.LABEL_DEMOVERSION;
+                mLabDemoVersionCaption.Text = MultiLanguages.LABEL_DEMOVERSION;
                 mLabFirmwareVersion.Text = MultiLanguages.LABEL_FIRMWAREVERSION;
 
                 mGroupReaderConnection.Text = MultiLanguages.GROUP_CONNECTION;
@@ -463,7 +463,7 @@ namespace 第三代915发卡器V2
                 {
                     return;
                 }
-                if (mIsSaveing)
+                if (mIsSaving)
                 {
                     return;
                 }
@@ -471,7 +471,7 @@ namespace 第三代915发卡器V2
                 {
                     return;
                 }
-                if (mIsReadding)
+                if (mIsReading)
                 {
                     return;
                 }
@@ -486,7 +486,7 @@ namespace 第三代915发卡器V2
             // mReadType is reset before the worker thread starts, so the thread sees the value for
             // this connect.
             mReadType = 0;
-            Thread thrd = new Thread(new ThreadStart(ConnenctDeviceThread));
+            Thread thrd = new Thread(new ThreadStart(ConnectDeviceThread));
             thrd.Start();
         }
     }

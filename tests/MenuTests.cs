@@ -88,18 +88,18 @@ namespace 第三代915发卡器V2.Tests
             try
             {
                 App.SetText("txt_testMode_receive", "");
-                App.SetText("txt_tsetMode_send", "04 FF 21 19 95");
+                App.SetText("txt_testMode_send", "04 FF 21 19 95");
                 App.Call("btn_testMode_send_Click");
                 string answer = App.Text("txt_testMode_receive").Trim();
                 Assert.StartsWith("0700210002", answer);
                 byte[] data;
                 Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(Util.Utils.HexStringToByteArray(answer), 0x21, out data));
 
-                App.SetText("txt_tsetMode_send", "04FF2");
+                App.SetText("txt_testMode_send", "04FF2");
                 App.CallAndExpect("btn_testMode_send_Click", MultiLanguages.MESSAGE_DATA_ERROR);
                 App.Call("btn_testMode_clear_Click");
                 Assert.Equal("", App.Text("txt_testMode_receive"));
-                Assert.Equal("", App.Text("txt_tsetMode_send"));
+                Assert.Equal("", App.Text("txt_testMode_send"));
             }
             finally
             {

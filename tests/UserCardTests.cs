@@ -9,7 +9,7 @@ namespace 第三代915发卡器V2.Tests
     public class UserCardTests
     {
         [Theory]
-        [InlineData("btn_UserCard_EPC_create_Click", "btn_UserCard__EPC_read_Click", "txt_UserCard_EPC_Write", "txt_UserCard_EPC_Read", "cb_epc_start")]
+        [InlineData("btn_UserCard_EPC_create_Click", "btn_UserCard_EPC_read_Click", "txt_UserCard_EPC_Write", "txt_UserCard_EPC_Read", "cb_epc_start")]
         [InlineData("btn_UserCard_USER_create_Click", "btn_UserCard_USER_read_Click", "txt_UserCard_USER_Write", "txt_UserCard_USER_Read", "cb_user_start")]
         public void Card_CreatedIsReadBack_AndAnotherKeyIsIllegal(string create, string read, string writeBox, string readBox, string start)
         {
