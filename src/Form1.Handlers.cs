@@ -166,7 +166,7 @@ namespace 第三代915发卡器V2
             else
             {
                 SortedSet<int> channels = new SortedSet<int>();
-                foreach (RFSettingFrequency country in FreqCountry.FreqCountrys)
+                foreach (RFSettingFrequency country in FreqCountry.FreqCountries)
                 {
                     for (int i = 0; i < country.iGrade; i++)
                     {
@@ -586,7 +586,7 @@ namespace 第三代915发卡器V2
                 WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.Decimal_message);
                 return;
             }
-            byte[] number = Utils.BigIntegerToByteBarray_MSB(BigInteger.Parse(numberBox.Text));
+            byte[] number = Utils.BigIntegerToByteArray_MSB(BigInteger.Parse(numberBox.Text));
             if (number.Length > 12 - startBox.SelectedIndex)
             {
                 WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.NumberTooBig_message);
@@ -624,7 +624,7 @@ namespace 第三代915发卡器V2
                 WriteLogcat(ProtocolHelper.DEVICE_ERROR_PARAMETER, MultiLanguages.IllegalCard_message);
                 return;
             }
-            numberBox.Text = Utils.ByteBarrayToBigInteger_MSB(Utils.GetSubByteArray(data, start, 12 - start)).ToString();
+            numberBox.Text = Utils.ByteArrayToBigInteger_MSB(Utils.GetSubByteArray(data, start, 12 - start)).ToString();
         }
 
         /// <summary>

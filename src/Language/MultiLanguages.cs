@@ -153,7 +153,7 @@ namespace 第三代915发卡器V2.Language
             LanguageSetting setting = new LanguageSetting();
             setting.remark = "Language pack name";
             setting.languageSetting = language;
-            JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(setting), LANGUAGE_SETTING_FILE);
+            JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(setting), LANGUAGE_SETTING_FILE);
         }
 
         private static void LoadLanguage(string language)

@@ -13,7 +13,7 @@ namespace 第三代915发卡器V2.Util
         /// through it is seen by every user. Rows 05 and 14 carry 0 and -1 in every numeric field
         /// instead of values like the other rows, and rows 02 and 07 hold the same numbers.
         /// </summary>
-        public static RFSettingFrequency[] FreqCountrys =
+        public static RFSettingFrequency[] FreqCountries =
         { 
                 new RFSettingFrequency("00---FCC(American)",63, 400, 902600),
                 new RFSettingFrequency("01---ETSI EN 300-220(Europe300-220)",11,200,865500),

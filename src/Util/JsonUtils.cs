@@ -12,7 +12,7 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="jsonObject"></param>
         /// <returns></returns>
-        public static string DoMainToJson(Object jsonObject)
+        public static string DomainToJson(Object jsonObject)
         {
             // Serialized once in compact form, then reparsed so the text always comes back with
             // four-space indentation.
@@ -24,7 +24,7 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="json"></param>
         /// <returns></returns>
-        public static Object JsonToDoMain(string json)
+        public static Object JsonToDomain(string json)
         {
             // With no target type the result is a JObject, JArray or plain value, never a settings
             // class; callers must cast it or read its tokens.

@@ -40,9 +40,9 @@ namespace 第三代915发卡器V2.Util
                 return Encoding.Unicode.GetString(HexStringToByteArray(data));
             }
 
-            public static string ByteArrayTOAscallString(byte[] ascallData)
+            public static string ByteArrayToAsciiString(byte[] asciiData)
              {
-                 return Encoding.ASCII.GetString(ascallData);  
+                 return Encoding.ASCII.GetString(asciiData);  
              }
 
         public static byte[] GetStringASCII(string str)
@@ -269,7 +269,7 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="str">unicode 字符串</param>
         /// <returns></returns>
-        public static string UnicodetoUtf8String(string str)
+        public static string UnicodeToUtf8String(string str)
         {
             // The round trip through UTF-8 returns the same text, except that an unpaired
             // surrogate comes back as U+FFFD.
@@ -395,9 +395,9 @@ namespace 第三代915发卡器V2.Util
             return Encoding.UTF8.GetString(utf8Bytes);
         }
 
-        public static string UTF8BytesToString(byte[] utf8Bytes, int startPos, int legnth)
+        public static string UTF8BytesToString(byte[] utf8Bytes, int startPos, int length)
         {
-            return Encoding.UTF8.GetString(Utils.GetSubByteArray(utf8Bytes, startPos, legnth));
+            return Encoding.UTF8.GetString(Utils.GetSubByteArray(utf8Bytes, startPos, length));
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace 第三代915发卡器V2.Util
             return Regex.IsMatch(str, @"^[A-Fa-f0-9]+$");
         }
 
-        public static byte[] Uitn64ToByteBrray_S(UInt64 val)
+        public static byte[] UInt64ToByteArray_LSB(UInt64 val)
         {
             return new byte[]
             {
@@ -449,7 +449,7 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static byte[] BigIntegerToByteBarray_s(BigInteger val)
+        public static byte[] BigIntegerToByteArray_LSB(BigInteger val)
         {
             byte[] ret = val.ToByteArray();
 
@@ -483,10 +483,10 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static byte[] BigIntegerToByteBarray_MSB(BigInteger val)
+        public static byte[] BigIntegerToByteArray_MSB(BigInteger val)
         {
             // Most significant byte first, e.g. 0x0102 gives {0x01, 0x02}.
-            byte[] ret = BigIntegerToByteBarray_s(val);
+            byte[] ret = BigIntegerToByteArray_LSB(val);
 
             /// 将这个数组反转
             Array.Reverse(ret, 0, ret.Length);
@@ -498,7 +498,7 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static BigInteger ByteBarrayToBigInteger_s(byte[] val)
+        public static BigInteger ByteArrayToBigInteger_LSB(byte[] val)
         {
             // On a little-endian host the array is least significant byte first: its high-order
             // zeros are at its end, where BigInteger ignores them, so it is taken whole. Only a
@@ -529,7 +529,7 @@ namespace 第三代915发卡器V2.Util
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static BigInteger ByteBarrayToBigInteger_MSB(byte[] val)
+        public static BigInteger ByteArrayToBigInteger_MSB(byte[] val)
         {
             // Leading zero bytes are dropped, and on a little-endian host the rest is reversed
             // into the order BigInteger reads, e.g. {0x00, 0x01, 0x00} gives 256. All zeros leave
@@ -571,7 +571,7 @@ namespace 第三代915发卡器V2.Util
             {
                 if (i % 8 == 0)
                 {
-                    byte[] counter = Uitn64ToByteBrray_S((ulong)(i / 8));
+                    byte[] counter = UInt64ToByteArray_LSB((ulong)(i / 8));
                     Array.Reverse(counter);
                     engine.ProcessBlock(counter, 0, stream, 0);
                 }
