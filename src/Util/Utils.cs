@@ -75,8 +75,7 @@ namespace 第三代915发卡器V2.Util
             for (int i = 0; i < arrayLen; i++)
             {
                 /// 遍历一个字节数组
-                byte b = byte.Parse(hexStr.Substring(2 * i, 2), NumberStyles.HexNumber);
-                retBytes[i] = b;
+                retBytes[i] = byte.Parse(hexStr.Substring(2 * i, 2), NumberStyles.HexNumber);
             }
             return retBytes;
         }
@@ -139,7 +138,7 @@ namespace 第三代915发卡器V2.Util
             // longer fits a nibble: 123 gives 0xC3.
             byte high = (byte)(value / 10);
             byte lower = (byte)(value % 10);
-            return (byte)(((high << 4) + lower));
+            return (byte)((high << 4) + lower);
         }
 
         /// <summary>
@@ -187,8 +186,7 @@ namespace 第三代915发卡器V2.Util
 
             for (int i = nIndex; i < nIndex + nLen; i++)
             {
-                string strTemp = string.Format("{0:X2}", btAryHex[i]);
-                res += strTemp;
+                res += string.Format("{0:X2}", btAryHex[i]);
             }
 
             return res;
@@ -273,8 +271,7 @@ namespace 第三代915发卡器V2.Util
         {
             // The round trip through UTF-8 returns the same text, except that an unpaired
             // surrogate comes back as U+FFFD.
-            byte[] bytes = Encoding.UTF8.GetBytes(str);
-            return Encoding.UTF8.GetString(bytes);
+            return Encoding.UTF8.GetString(Encoding.UTF8.GetBytes(str));
         }
 
         /// <summary>
@@ -286,8 +283,7 @@ namespace 第三代915发卡器V2.Util
         {
             // Same local-time epoch as ConvertIntDateTime; times before it give negative seconds.
             DateTime dt_1970 = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-            TimeSpan toNow = time - dt_1970;
-            return toNow.TotalSeconds;
+            return (time - dt_1970).TotalSeconds;
         }
 
         /// <summary>
@@ -298,10 +294,9 @@ namespace 第三代915发卡器V2.Util
         public static uint ConvertDateTimeInt(DateTime time)
         {
             System.DateTime dt_1970 = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
-            TimeSpan toNow = time - dt_1970;
             // Fractional seconds are dropped. The time must be at or after the local epoch, since
             // a negative count has no defined uint value.
-            return (uint)toNow.TotalSeconds;
+            return (uint)(time - dt_1970).TotalSeconds;
         }
 
         /// <summary>
@@ -346,8 +341,7 @@ namespace 第三代915发卡器V2.Util
         public static uint ConvertDateTimeByteArray(DateTime time)
         {
             System.DateTime dt_1970 = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
-            TimeSpan toNow = time - dt_1970;
-            return (uint)toNow.TotalSeconds;
+            return (uint)(time - dt_1970).TotalSeconds;
         }
 
         /// <summary>
@@ -370,9 +364,7 @@ namespace 第三代915发卡器V2.Util
         {
             Random r = new Random(Guid.NewGuid().GetHashCode());
             // Same 0 to 254 range, so the byte cast never wraps.
-            int itmp=r.Next(0, 255);
-            byte btmp = (byte)itmp;
-            return btmp;
+            return (byte)r.Next(0, 255);
         }
 
         /// <summary>
