@@ -375,8 +375,7 @@ namespace 第三代915发卡器V2
                         }
                     }
 
-                    DelegateEnableWindow dcb = new DelegateEnableWindow(EnableWindow);
-                    this.Invoke(dcb, new object[] { isEnable });
+                    this.Invoke(new DelegateEnableWindow(EnableWindow), new object[] { isEnable });
                 }
                 else
                 {
@@ -420,9 +419,7 @@ namespace 第三代915发卡器V2
         {
             // The dialog receives the current setting so it can show it as the starting choice. A
             // restart happens only when the dialog returns OK.
-            FormUI.LanguageForm mLanguageForm = new FormUI.LanguageForm(MultiLanguages.GetCurrentLanguageSetting());
-
-            if (mLanguageForm.ShowDialog() == DialogResult.OK)
+            if (new FormUI.LanguageForm(MultiLanguages.GetCurrentLanguageSetting()).ShowDialog() == DialogResult.OK)
             {
                 Application.ExitThread();
                 Application.Exit();
@@ -445,8 +442,7 @@ namespace 第三代915发卡器V2
         /// </summary>
         private void mRBtnAbout_Click(object sender, EventArgs e)
         {
-            FormUI.AboutForm aboutForm = new FormUI.AboutForm();
-            aboutForm.ShowDialog();
+            new FormUI.AboutForm().ShowDialog();
         }
 
         /// <summary>
@@ -486,8 +482,7 @@ namespace 第三代915发卡器V2
             // mReadType is reset before the worker thread starts, so the thread sees the value for
             // this connect.
             mReadType = 0;
-            Thread thrd = new Thread(new ThreadStart(ConnectDeviceThread));
-            thrd.Start();
+            new Thread(new ThreadStart(ConnectDeviceThread)).Start();
         }
     }
 }
