@@ -113,8 +113,7 @@ namespace 第三代915发卡器V2.Helper
             data[10] = (byte)bean.outputFormat;
             data[11] = (byte)bean.startByte;
             data[12] = (byte)bean.outputLength;
-            byte[] answerData;
-            return Command(addr, CMD_SAVE_CONFIG, data, out answerData);
+            return Command(addr, CMD_SAVE_CONFIG, data, out _);
         }
 
         /// <summary>
@@ -122,8 +121,7 @@ namespace 第三代915发卡器V2.Helper
         /// </summary>
         public static int FactoryDefault(byte addr)
         {
-            byte[] data;
-            return Command(addr, CMD_FACTORY_DEFAULT, new byte[0], out data);
+            return Command(addr, CMD_FACTORY_DEFAULT, new byte[0], out _);
         }
 
         /// <summary>
@@ -148,8 +146,7 @@ namespace 第三代915发卡器V2.Helper
             byte[] frameData = new byte[header.Length + data.Length];
             header.CopyTo(frameData, 0);
             data.CopyTo(frameData, header.Length);
-            byte[] answerData;
-            return Command(addr, CMD_WRITE_MEMORY, frameData, out answerData);
+            return Command(addr, CMD_WRITE_MEMORY, frameData, out _);
         }
 
         /// <summary>
@@ -160,19 +157,18 @@ namespace 第三代915发卡器V2.Helper
         public static int UpgradeFirmware(byte addr, byte[] firmware)
         {
             int length = firmware.Length - 4;
-            byte[] data;
-            int code = Command(addr, CMD_UPGRADE_BEGIN, Utils.IntegerToByteArray(length), out data);
+            int code = Command(addr, CMD_UPGRADE_BEGIN, Utils.IntegerToByteArray(length), out _);
             for (int offset = 0; code == DEVICE_ERROR_OK && offset < length; offset += UPGRADE_PACKET_SIZE)
             {
                 int size = Math.Min(UPGRADE_PACKET_SIZE, length - offset);
                 byte[] packet = new byte[4 + size];
                 Utils.IntegerToByteArray(offset).CopyTo(packet, 0);
                 Array.Copy(firmware, offset, packet, 4, size);
-                code = Command(addr, CMD_UPGRADE_DATA, packet, out data);
+                code = Command(addr, CMD_UPGRADE_DATA, packet, out _);
             }
             if (code == DEVICE_ERROR_OK)
             {
-                code = Command(addr, CMD_UPGRADE_END, Utils.GetSubByteArray(firmware, length, 4), out data);
+                code = Command(addr, CMD_UPGRADE_END, Utils.GetSubByteArray(firmware, length, 4), out _);
             }
             return code;
         }
