@@ -93,7 +93,7 @@ namespace 第三代915发卡器V2.Tests
                 string answer = App.Text("txt_testMode_receive").Trim();
                 Assert.StartsWith("0700210002", answer);
                 byte[] data;
-                Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(Util.Utils.HexStringToByteArray(answer), 0x21, out data));
+                Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(Util.Utils.HexStringToByteArray(answer), ProtocolHelper.CMD_GET_VERSION, out data));
 
                 App.SetText("txt_testMode_send", "04FF2");
                 App.CallAndExpect("btn_testMode_send_Click", MultiLanguages.MESSAGE_DATA_ERROR);

@@ -51,12 +51,12 @@ namespace 第三代915发卡器V2.Tests
             ushort crc = ProtocolHelper.Crc16(answer, 6);
             answer[6] = (byte)crc;
             answer[7] = (byte)(crc >> 8);
-            Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(answer, 0x21, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_OK, ProtocolHelper.ParseAnswer(answer, ProtocolHelper.CMD_GET_VERSION, out data));
             Assert.Equal(new byte[] { 2, 7 }, data);
-            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(answer, 0x22, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(answer, ProtocolHelper.CMD_READ_CONFIG, out data));
             answer[5] ^= 1;
-            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(answer, 0x21, out data));
-            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(new byte[] { 0x04, 0x00, 0x21, 0x00, 0x00 }, 0x21, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(answer, ProtocolHelper.CMD_GET_VERSION, out data));
+            Assert.Equal(ProtocolHelper.DEVICE_ERROR_BAD_ANSWER, ProtocolHelper.ParseAnswer(new byte[] { 0x04, 0x00, 0x21, 0x00, 0x00 }, ProtocolHelper.CMD_GET_VERSION, out data));
         }
 
         [Fact]
